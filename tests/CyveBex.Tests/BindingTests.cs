@@ -1,0 +1,48 @@
+using System;
+using System.Drawing;
+using CyveBex;
+using MonoMac.Foundation;
+using Xunit;
+
+namespace CyveBex.Tests
+{
+	public class BindingTests
+	{
+		[Fact]
+		public void SetterValuesComeBackThroughGettersViaMonoMacMessaging ()
+		{
+			var settings = new QZPresentationSettings ();
+			settings.GameName = "Quiz";
+			settings.AddParticipants = true;
+			settings.AnonymousClassSize = 24;
+
+			Assert.Equal ("Quiz", settings.GameName);
+			Assert.True (settings.AddParticipants);
+			Assert.Equal (24, settings.AnonymousClassSize);
+		}
+
+		[Fact]
+		public void SetterValuesSentThroughTheNativeStandInComeBackThroughGetters ()
+		{
+			var response = new QZResponse ();
+			response.SessionType = 7;
+			response.TestIndex = 200;
+
+			Assert.Equal (7, response.SessionType);
+			Assert.Equal (200, response.TestIndex);
+		}
+
+		[Fact]
+		public void InitWithConstructorsAnswerTheirGettersAndObjectGettersComeBackAsBindingTypes ()
+		{
+			var hotKey = new QZHotKey (12);
+			var advanced = new QZAdvancedAnswer ();
+			var answer = new QZAnswer (advanced);
+
+			Assert.Equal (12u, hotKey.KeyNumber);
+			QZAdvancedAnswer returned = answer.AdvancedAnswer;
+			Assert.IsType<QZAdvancedAnswer> (returned);
+			Assert.Equal (advanced.Handle, returned.Handle);
+		}
+	}
+}
