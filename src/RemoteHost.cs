@@ -331,7 +331,7 @@ namespace CyveBex
 			
 			if (posedQuestion.HasAdvancedAnswer)
 			{
-				Lorvator.Data.Answers.AnswerType answerType = posedQuestion.Answer.AdvancedAnswer.AnswerType;
+				Lorvator.Data.Answers.AnswerType answerType = (Lorvator.Data.Answers.AnswerType)posedQuestion.Answer.AdvancedAnswer.AnswerType;
 			}
 			
 			// Add the thumbnail encoded as base 64 to the question as .NET incorporates the image into the 
@@ -368,7 +368,7 @@ namespace CyveBex
 			
 			if (posedQuestion.HasAdvancedAnswer)
 			{
-				Lorvator.Data.Answers.AnswerType answerType = posedQuestion.Answer.AdvancedAnswer.AnswerType;
+				Lorvator.Data.Answers.AnswerType answerType = (Lorvator.Data.Answers.AnswerType)posedQuestion.Answer.AdvancedAnswer.AnswerType;
 			}
 			
 			// Add the thumbnail encoded as base 64 to the question as .NET incorporates the image into the 

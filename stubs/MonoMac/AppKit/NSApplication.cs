@@ -17,4 +17,19 @@ namespace MonoMac.AppKit
 		{
 		}
 	}
+
+	[Register ("NSApplicationDelegate", true)]
+	[Model]
+	public class NSApplicationDelegate : NSObject
+	{
+		[Export ("applicationDidFinishLaunching:")]
+		public virtual void FinishedLaunching (NSObject notification)
+		{
+		}
+
+		[Export ("applicationWillTerminate:")]
+		public virtual void WillTerminate (NSNotification notification)
+		{
+		}
+	}
 }

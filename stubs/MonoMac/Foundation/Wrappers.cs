@@ -27,22 +27,6 @@ namespace MonoMac.Foundation
 		public NSMutableAttributedString (IntPtr handle) : base (handle) { }
 	}
 
-	[Register ("NSBundle", true)]
-	public class NSBundle : NSObject
-	{
-		public NSBundle () { }
-		public NSBundle (NSObjectFlag t) : base (t) { }
-		public NSBundle (IntPtr handle) : base (handle) { }
-	}
-
-	[Register ("NSNotification", true)]
-	public class NSNotification : NSObject
-	{
-		public NSNotification () { }
-		public NSNotification (NSObjectFlag t) : base (t) { }
-		public NSNotification (IntPtr handle) : base (handle) { }
-	}
-
 	[Register ("NSIndexSet", true)]
 	public class NSIndexSet : NSObject
 	{
