@@ -50,7 +50,7 @@ namespace MonoMac.Foundation
 	[Register ("NSBundle", true)]
 	public class NSBundle : NSObject
 	{
-		public static readonly NSBundle MainBundle = new NSBundle (Path.GetDirectoryName (Assembly.GetEntryAssembly () == null ? typeof (NSBundle).Assembly.Location : Assembly.GetEntryAssembly ().Location));
+		public static readonly NSBundle MainBundle = new NSBundle (AppDomain.CurrentDomain.BaseDirectory.TrimEnd ('/'));
 
 		NSBundle (string path)
 		{

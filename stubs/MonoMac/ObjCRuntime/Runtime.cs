@@ -227,7 +227,7 @@ namespace MonoMac.ObjCRuntime
 			return info == null ? null : info.Properties;
 		}
 
-		static Type RegisteredType (string className, bool wrapper)
+		internal static Type RegisteredType (string className, bool wrapper)
 		{
 			lock (objects) {
 				List<Type> list;
