@@ -1,4 +1,4 @@
-// Stand-in for Griffin.Networking's HTTP messages: a request with its decoded form and a response body.
+// Stand-in for Griffin.Networking's HTTP context: a request with its decoded form, and a response body.
 using System;
 using System.Collections.Generic;
 using System.IO;
