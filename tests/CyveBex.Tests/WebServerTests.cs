@@ -1,12 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
-using System.Diagnostics;
 using System.IO;
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
-using System.Threading;
 using Xunit;
 
 namespace CyveBex.Tests
@@ -19,20 +16,11 @@ namespace CyveBex.Tests
 			var root = Path.Combine (Path.GetTempPath (), "cyvebex-web-" + Guid.NewGuid ().ToString ("N"));
 			Directory.CreateDirectory (Path.Combine (root, "notes"));
 			File.WriteAllText (Path.Combine (root, "notes", "page.html"), "<p>page</p>");
-			var probe = new TcpListener (IPAddress.Loopback, 0);
-			probe.Start ();
-			var port = ((IPEndPoint) probe.LocalEndpoint).Port;
-			probe.Stop ();
-
-			// The built program, from tests/CyveBex.Tests/bin/<configuration>/<framework>/.
-			var dir = Path.GetDirectoryName (typeof (WebServerTests).Assembly.Location);
-			var exe = Path.Combine (dir, "..", "..", "..", "..", "..", "src", "LorvatorCollaborationWebServer", "bin", Path.GetFileName (Path.GetDirectoryName (dir)), Path.GetFileName (dir), "LorvatorCollaborationWebServer.exe");
+			var port = TestClient.FreePort ();
+			var exe = Path.Combine (Programs.OutputFolder ("src", "LorvatorCollaborationWebServer"), "LorvatorCollaborationWebServer.exe");
 			var lines = new List<string> ();
-			var child = new Process { StartInfo = new ProcessStartInfo ("mono", $"\"{exe}\" --port {port} --root \"{root}\" --nonstop") { UseShellExecute = false, RedirectStandardOutput = true } };
-			child.OutputDataReceived += (s, e) => { lock (lines) if (e.Data != null) lines.Add (e.Data); };
+			var child = Programs.Start (exe, $"--port {port} --root \"{root}\" --nonstop", line => { lock (lines) lines.Add (line); });
 			try {
-				child.Start ();
-				child.BeginOutputReadLine ();
 				Assert.True (WaitFor (lines, "Web server Started, hit enter to quit"));
 				var web = new WebClient { Proxy = null, BaseAddress = $"http://127.0.0.1:{port}/" };
 
@@ -52,11 +40,7 @@ namespace CyveBex.Tests
 
 		static bool WaitFor (List<string> lines, string line)
 		{
-			for (var i = 0; i < 100; i++, Thread.Sleep (100))
-				lock (lines)
-					if (lines.Contains (line))
-						return true;
-			return false;
+			return Programs.WaitFor (() => { lock (lines) return lines.Contains (line); });
 		}
 	}
 }
