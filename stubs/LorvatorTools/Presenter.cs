@@ -18,6 +18,7 @@ namespace LorvatorTools
 		string posedAnswer;
 		uint questionID;
 		short lastRemoteID;
+		NSObject cyveBex;
 
 		static void Print (string format, params object[] args)
 		{
@@ -139,19 +140,24 @@ namespace LorvatorTools
 			return Runtime.GetNSObject (handle);
 		}
 
-		static object SendToCyveBex (string selector, params object[] arguments)
+		object SendToCyveBex (string selector, params object[] arguments)
 		{
-			NSConnection connection = NSConnection.LookupService (CyveBexServiceName, null);
-			if (connection == null) {
-				Console.WriteLine ("CyveBex is not running.");
-				return null;
+			if (cyveBex == null) {
+				NSConnection connection = NSConnection.LookupService (CyveBexServiceName, null);
+				if (connection == null) {
+					Console.WriteLine ("CyveBex is not running.");
+					return null;
+				}
+				cyveBex = connection.GetRootProxy<NSObject> ();
 			}
 			try {
-				object result = Runtime.Send (connection.GetRootProxy<NSObject> (), selector, arguments, typeof (object));
+				object result = Runtime.Send (cyveBex, selector, arguments, typeof (object));
 				Print ("{0} sent{1}", selector, result == null ? "" : " -> " + result);
 				return result;
-			} finally {
-				connection.Invalidate ();
+			} catch (Exception e) {
+				cyveBex = null;
+				Console.WriteLine ("CyveBex did not answer: " + e.Message);
+				return null;
 			}
 		}
 	}

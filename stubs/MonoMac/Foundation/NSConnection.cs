@@ -25,6 +25,7 @@ namespace MonoMac.Foundation
 		NSObject rootObject;
 		readonly object sendLock = new object ();
 		readonly BlockingCollection<NSObject> replies = new BlockingCollection<NSObject> ();
+		readonly List<TcpClient> peers = new List<TcpClient> ();
 
 		NSConnection ()
 		{
@@ -80,6 +81,8 @@ namespace MonoMac.Foundation
 				if (File.Exists (serviceFile) && File.ReadAllText (serviceFile).Trim () == ((IPEndPoint) listener.LocalEndpoint).Port.ToString ())
 					File.Delete (serviceFile);
 			}
+			lock (peers)
+				peers.ForEach (peer => peer.Close ());
 			if (client != null)
 				client.Close ();
 		}
@@ -87,7 +90,7 @@ namespace MonoMac.Foundation
 		object IDistantObject.Send (string selector, object[] arguments, Type returnType)
 		{
 			lock (sendLock) {
-				client.SendTimeout = Milliseconds (RequestTimeout);
+				client.SendTimeout = Math.Max (0, Milliseconds (RequestTimeout));
 				writer.Write (selector);
 				writer.Write (arguments.Length);
 				foreach (object argument in arguments)
@@ -95,7 +98,7 @@ namespace MonoMac.Foundation
 				writer.Flush ();
 				NSObject reply;
 				if (!replies.TryTake (out reply, Milliseconds (ReplyTimeout)))
-					throw new TimeoutException ("NSPortTimeoutException: no reply to " + selector);
+					throw new TimeoutException (replies.IsAddingCompleted ? "the connection died" : "NSPortTimeoutException: no reply to " + selector);
 				return reply is NSNull ? null : reply;
 			}
 		}
@@ -113,6 +116,7 @@ namespace MonoMac.Foundation
 					replies.Add (Coding.Read (reader) ?? NSNull.Null);
 			} catch (Exception) {
 			}
+			replies.CompleteAdding ();
 			NSNotificationCenter.DefaultCenter.PostNotificationName ("NSConnectionDidDieNotification", this);
 		}
 
@@ -121,6 +125,8 @@ namespace MonoMac.Foundation
 			try {
 				while (true) {
 					TcpClient peer = listener.AcceptTcpClient ();
+					lock (peers)
+						peers.Add (peer);
 					var thread = new Thread (() => Serve (peer)) { IsBackground = true };
 					thread.Start ();
 				}
@@ -147,8 +153,11 @@ namespace MonoMac.Foundation
 					}
 				} catch (EndOfStreamException) {
 				} catch (IOException) {
+				} catch (ObjectDisposedException) {
 				}
 			}
+			lock (peers)
+				peers.Remove (peer);
 		}
 	}
 

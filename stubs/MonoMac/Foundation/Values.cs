@@ -184,6 +184,10 @@ namespace MonoMac.Foundation
 			return value == null ? IntPtr.Zero : value.Handle;
 		}
 
+		public override string Description {
+			get { return "(" + string.Join (", ", items) + ")"; }
+		}
+
 		public static NSArray FromObjects (params object[] items)
 		{
 			var array = new NSArray ();
@@ -276,6 +280,10 @@ namespace MonoMac.Foundation
 			foreach (DictionaryEntry entry in values)
 				dictionary.items [(NSObject) Runtime.ToValue (entry.Key)] = (NSObject) Runtime.ToValue (entry.Value);
 			return dictionary;
+		}
+
+		public override string Description {
+			get { return "{" + string.Join ("; ", items.Select (entry => entry.Key + " = " + entry.Value)) + "}"; }
 		}
 
 		public IEnumerator<KeyValuePair<NSObject, NSObject>> GetEnumerator ()
