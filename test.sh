@@ -5,6 +5,7 @@ cd "$(dirname "$0")"
 dotnet build CyveBex.slnx -nologo -v q || exit 1
 out=tests/CyveBex.Tests/bin/Debug/net48
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+rm -f "$out/results.xml"
 (cd "$out" && mono "$runner" CyveBex.Tests.dll -noshadow -xml results.xml)
 status=$?
 total=$(grep -o 'total="[0-9]*"' "$out/results.xml" | head -1 | tr -dc 0-9)
