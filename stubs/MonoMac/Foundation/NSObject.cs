@@ -61,11 +61,6 @@ namespace MonoMac.Foundation
 			return Description;
 		}
 
-		public virtual NSObject Retain ()
-		{
-			return this;
-		}
-
 		public virtual void Release ()
 		{
 		}

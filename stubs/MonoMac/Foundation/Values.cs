@@ -88,10 +88,6 @@ namespace MonoMac.Foundation
 			get { return Convert.ToBoolean (Value); }
 		}
 
-		public int IntValue {
-			get { return Convert.ToInt32 (Value); }
-		}
-
 		public override string Description {
 			get { return Convert.ToString (Value, System.Globalization.CultureInfo.InvariantCulture); }
 		}
@@ -104,16 +100,6 @@ namespace MonoMac.Foundation
 		public override int GetHashCode ()
 		{
 			return Convert.ToDouble (Value).GetHashCode ();
-		}
-
-		public static NSNumber FromInt32 (int value)
-		{
-			return new NSNumber (value);
-		}
-
-		public static NSNumber FromBoolean (bool value)
-		{
-			return new NSNumber (value);
 		}
 	}
 
@@ -141,16 +127,6 @@ namespace MonoMac.Foundation
 			return new NSData { Bytes = (byte[]) bytes.Clone () };
 		}
 
-		public static NSData FromString (string s)
-		{
-			return FromArray (Encoding.UTF8.GetBytes (s));
-		}
-
-		public byte[] ToArray ()
-		{
-			return (byte[]) Bytes.Clone ();
-		}
-
 		public override string ToString ()
 		{
 			return Encoding.UTF8.GetString (Bytes);
@@ -172,16 +148,6 @@ namespace MonoMac.Foundation
 
 		internal object[] Items {
 			get { return items.ToArray (); }
-		}
-
-		public uint Count {
-			get { return (uint) items.Count; }
-		}
-
-		public IntPtr ValueAt (uint index)
-		{
-			var value = (NSObject) Runtime.Convert (items [(int) index], typeof (NSObject));
-			return value == null ? IntPtr.Zero : value.Handle;
 		}
 
 		public override string Description {
@@ -228,11 +194,6 @@ namespace MonoMac.Foundation
 		public NSMutableArray (IntPtr handle) : base (handle)
 		{
 		}
-
-		public void Add (NSObject obj)
-		{
-			items.Add (obj);
-		}
 	}
 
 	[Register ("NSDictionary")]
@@ -246,14 +207,6 @@ namespace MonoMac.Foundation
 
 		public NSDictionary (IntPtr handle) : base (handle)
 		{
-		}
-
-		public uint Count {
-			get { return (uint) items.Count; }
-		}
-
-		public NSObject[] Keys {
-			get { return items.Keys.ToArray (); }
 		}
 
 		public NSObject this [NSObject key] {
@@ -306,11 +259,6 @@ namespace MonoMac.Foundation
 
 		public NSMutableDictionary (IntPtr handle) : base (handle)
 		{
-		}
-
-		public void SetValueForKey (NSObject value, NSObject key)
-		{
-			items [key] = value;
 		}
 	}
 

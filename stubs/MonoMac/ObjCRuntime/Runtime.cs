@@ -43,10 +43,6 @@ namespace MonoMac.ObjCRuntime
 
 		public IntPtr Handle { get; private set; }
 
-		public string Name {
-			get { return GetName (Handle); }
-		}
-
 		public static IntPtr GetHandle (string name)
 		{
 			lock (handles) {
@@ -74,11 +70,6 @@ namespace MonoMac.ObjCRuntime
 		public Class (string name)
 		{
 			Handle = GetHandle (name);
-		}
-
-		public Class (IntPtr handle)
-		{
-			Handle = handle;
 		}
 
 		public IntPtr Handle { get; private set; }
