@@ -4,7 +4,8 @@ set -u
 cd "$(dirname "$0")"
 dotnet build CyveBex.slnx -nologo -v q || exit 1
 out=tests/CyveBex.Tests/bin/Debug/net48
-runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+packages=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
+runner=$(ls "$packages"/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 rm -f "$out/results.xml"
 (cd "$out" && mono "$runner" CyveBex.Tests.dll -noshadow -xml results.xml)
 status=$?

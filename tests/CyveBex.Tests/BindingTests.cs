@@ -44,5 +44,26 @@ namespace CyveBex.Tests
 			Assert.IsType<QZAdvancedAnswer> (returned);
 			Assert.Equal (advanced.Handle, returned.Handle);
 		}
+
+		/// <summary>
+		/// A class-method implementation of QZUtilities for the dispatcher to find.
+		/// </summary>
+		[Register ("QZUtilities")]
+		static class UtilitiesImplementation
+		{
+			[Export ("rectangleOfSize:centeredAroundPoint:")]
+			static RectangleF RectangleOfSize (SizeF size, PointF center)
+			{
+				return new RectangleF (center.X - size.Width / 2, center.Y - size.Height / 2, size.Width, size.Height);
+			}
+		}
+
+		[Fact]
+		public void StructArgumentsAndStructReturnsCrossTheNativeStandIn ()
+		{
+			RectangleF rectangle = QZUtilities.RectangleOfSize (new SizeF (4, 2), new PointF (10, 20));
+
+			Assert.Equal (new RectangleF (8, 19, 4, 2), rectangle);
+		}
 	}
 }
