@@ -145,9 +145,12 @@ namespace MonoMac.Foundation
 						var arguments = new object [reader.ReadInt32 ()];
 						for (int i = 0; i < arguments.Length; i++)
 							arguments [i] = Coding.Read (reader);
-						object result;
-						using (new NSAutoreleasePool ())
+						object result = null;
+						try {
 							result = Runtime.Send (rootObject, selector, arguments, typeof (object));
+						} catch (Exception e) {
+							Console.Error.WriteLine (e);
+						}
 						Coding.Write (replyWriter, result);
 						replyWriter.Flush ();
 					}
@@ -214,7 +217,8 @@ namespace MonoMac.Foundation
 					var reader = new BinaryReader (peer.GetStream ());
 					try {
 						Post (new NSNotification (reader.ReadString (), new NSString (reader.ReadString ())));
-					} catch (IOException) {
+					} catch (Exception e) {
+						Console.Error.WriteLine (e);
 					}
 				}
 			}

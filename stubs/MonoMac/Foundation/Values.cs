@@ -223,7 +223,7 @@ namespace MonoMac.Foundation
 		{
 			var dictionary = new NSDictionary ();
 			for (int i = 0; i < objects.Length && i < keys.Length; i++)
-				dictionary.items [(NSObject) Runtime.ToValue (keys [i])] = (NSObject) Runtime.ToValue (objects [i]);
+				dictionary.items [(NSObject) Runtime.Convert (keys [i], typeof (NSObject))] = (NSObject) Runtime.Convert (objects [i], typeof (NSObject));
 			return dictionary;
 		}
 
@@ -231,7 +231,7 @@ namespace MonoMac.Foundation
 		{
 			var dictionary = new NSDictionary ();
 			foreach (DictionaryEntry entry in values)
-				dictionary.items [(NSObject) Runtime.ToValue (entry.Key)] = (NSObject) Runtime.ToValue (entry.Value);
+				dictionary.items [(NSObject) Runtime.Convert (entry.Key, typeof (NSObject))] = (NSObject) Runtime.Convert (entry.Value, typeof (NSObject));
 			return dictionary;
 		}
 

@@ -11,7 +11,7 @@ namespace MonoMac.ObjCRuntime
 	/// <summary>
 	/// An object on the other side of a connection; messages to it go over that connection.
 	/// </summary>
-	public interface IDistantObject
+	internal interface IDistantObject
 	{
 		object Send (string selector, object[] arguments, Type returnType);
 	}
@@ -104,7 +104,7 @@ namespace MonoMac.ObjCRuntime
 			return (IntPtr) System.Threading.Interlocked.Add (ref counter, 16);
 		}
 
-		public static void RegisterAssembly (Assembly assembly)
+		internal static void RegisterAssembly (Assembly assembly)
 		{
 			Type[] types;
 			lock (objects) {
@@ -131,7 +131,7 @@ namespace MonoMac.ObjCRuntime
 			}
 		}
 
-		public static string GetClassName (Type type)
+		internal static string GetClassName (Type type)
 		{
 			var register = type.GetCustomAttributes (typeof (RegisterAttribute), false).FirstOrDefault () as RegisterAttribute;
 			return register != null && register.Name != null ? register.Name : type.Name;
@@ -273,26 +273,26 @@ namespace MonoMac.ObjCRuntime
 
 			MethodInfo method;
 			if (!toSuper && info.Peer != null && (method = FindManaged (info.Peer.GetType (), selector)) != null)
-				return Invoke (method, info.Peer, arguments, 0, returnType);
+				return Invoke (method, info.Peer, arguments, returnType);
 
 			method = FindCategory (info, selector);
 			if (method != null) {
 				if (info.IsClass)
-					return Invoke (method, null, arguments, 0, returnType);
+					return Invoke (method, null, arguments, returnType);
 				var all = new object [arguments.Length + 1];
 				all [0] = info.Handle;
 				Array.Copy (arguments, 0, all, 1, arguments.Length);
-				return Invoke (method, null, all, 0, returnType);
+				return Invoke (method, null, all, returnType);
 			}
 			return Native (info, selector, arguments, returnType);
 		}
 
-		static object Invoke (MethodInfo method, object target, object[] arguments, int first, Type returnType)
+		static object Invoke (MethodInfo method, object target, object[] arguments, Type returnType)
 		{
 			ParameterInfo[] parameters = method.GetParameters ();
 			var values = new object [parameters.Length];
 			for (int i = 0; i < parameters.Length; i++)
-				values [i] = i < arguments.Length ? Convert (arguments [i], parameters [i].ParameterType) : Convert (null, parameters [i].ParameterType);
+				values [i] = Convert (i < arguments.Length ? arguments [i] : null, parameters [i].ParameterType);
 			try {
 				return Convert (method.Invoke (target, values), returnType);
 			} catch (TargetInvocationException e) {
@@ -426,7 +426,7 @@ namespace MonoMac.ObjCRuntime
 		/// Turns a value into the given type: handles and objects, strings and NSString, numbers and
 		/// NSNumber, arrays and NSArray.
 		/// </summary>
-		public static object Convert (object value, Type type)
+		internal static object Convert (object value, Type type)
 		{
 			if (type == typeof (void))
 				return null;
