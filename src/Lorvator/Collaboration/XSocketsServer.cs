@@ -141,7 +141,7 @@ namespace Lorvator.Collaboration
 			{
 				if (clients.Count >= ClientLimit)
 				{
-					session.Deliver(JsonConvert.SerializeObject(new { command = "connectionRefused" }));
+					SendTo(session, new { command = "connectionRefused" });
 					session.Context.WebSocket.Close();
 					return;
 				}

@@ -114,9 +114,10 @@ namespace MonoMac.ObjCRuntime
 				pinvoke = signatures [signature];
 			int first = 0;
 			Type returnType = pinvoke.ReturnType;
-			if (pinvoke.GetParameters () [0].ParameterType.IsByRef) {
+			Type firstParameter = pinvoke.GetParameters () [0].ParameterType;
+			if (firstParameter.IsByRef) {
 				first = 1;
-				returnType = pinvoke.GetParameters () [0].ParameterType.GetElementType ();
+				returnType = firstParameter.GetElementType ();
 			}
 			var rest = new object [arguments.Length - first - 2];
 			Array.Copy (arguments, first + 2, rest, 0, rest.Length);
