@@ -97,13 +97,13 @@ namespace CyveBex {
 			IsDirectBinding = GetType ().Assembly == SessionControllerWrapperNew.Messaging.this_assembly;
 		}
 
-		[Export ("tag")]
+		[Export ("setTag:")]
 		public virtual void SetTag (int newValue)
 		{
 			if (IsDirectBinding) {
-				Messaging.void_objc_msgSend_int (this.Handle, selTagHandle, newValue);
+				Messaging.void_objc_msgSend_int (this.Handle, selSetTag_Handle, newValue);
 			} else {
-				Messaging.void_objc_msgSendSuper_int (this.SuperHandle, selTagHandle, newValue);
+				Messaging.void_objc_msgSendSuper_int (this.SuperHandle, selSetTag_Handle, newValue);
 			}
 		}
 
@@ -122,6 +122,7 @@ namespace CyveBex {
 		}
 
 		static readonly IntPtr selTagHandle = Selector.GetHandle ("tag");
+		static readonly IntPtr selSetTag_Handle = Selector.GetHandle ("setTag:");
 
 		public override int Tag {
 			[Export ("tag")]

@@ -45,6 +45,21 @@ namespace CyveBex.Tests
 			Assert.Equal (advanced.Handle, returned.Handle);
 		}
 
+		[Fact]
+		public void SetTagSetsTheTagThatTagReads ()
+		{
+			var gridSubview = new QZGridSubview ();
+			var gridView = new QZGridView ();
+			var popUpButton = new QZPopUpButton ();
+			var textView = new QZTextView ();
+			gridSubview.SetTag (1);
+			gridView.SetTag (2);
+			popUpButton.SetTag (3);
+			textView.SetTag (4);
+
+			Assert.Equal (new [] { 1, 2, 3, 4 }, new [] { gridSubview.Tag, gridView.Tag, popUpButton.Tag, textView.Tag });
+		}
+
 		/// <summary>
 		/// A class-method implementation of QZUtilities for the dispatcher to find.
 		/// </summary>
