@@ -239,13 +239,15 @@ namespace CyveBex
 		public void StopWebServer()
 		{
 			Console.WriteLine("Entered web server");
-			// HasExited would throw if the process had never started, which is why the null check
-			// comes first. A race with the process exiting on its own is absorbed by the empty
+			// HasExited would throw if the process had never started, which is why it is read
+			// inside the try. A race with the process exiting on its own is absorbed by the empty
 			// catch.
-			if (webServerProcess != null && !webServerProcess.HasExited)
+			if (webServerProcess != null)
 			{
 				try
 				{
+					if (webServerProcess.HasExited)
+						return;
 					Console.WriteLine("Stopping web server");
 					webServerProcess.Kill();
 				}
@@ -280,10 +282,6 @@ namespace CyveBex
 		void ConnectToLorvatorTools()
 		{
 			remoteHost.sendRemoteServiceRequestForExclusiveAccess();
-			
-			communicationsServer.CollaborationEvent -= communicationsServer_CollaborationEvent;
-			communicationsServer.ClientConnected -= communicationsServer_ClientConnected;
-			communicationsServer.ClientReconnected -= communicationsServer_ClientReconnected;
 		}
 		
 		void communicationsServer_CollaborationEvent (object sender, CollaborationEventArgs e)
@@ -306,6 +304,10 @@ namespace CyveBex
 			// The child process is killed first. The communications server is not stopped here.
 			StopWebServer();
 			remoteHost.Stop();
+			
+			communicationsServer.CollaborationEvent -= communicationsServer_CollaborationEvent;
+			communicationsServer.ClientConnected -= communicationsServer_ClientConnected;
+			communicationsServer.ClientReconnected -= communicationsServer_ClientReconnected;
 		}
 	}
 	

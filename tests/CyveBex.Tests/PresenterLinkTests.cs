@@ -83,10 +83,13 @@ namespace CyveBex.Tests
 			var presenter = new Presenter ();
 			Vend (presenter);
 			StartCyveBex ();
+			int forwarded = 0;
+			server.ClientConnected += (sender, e) => forwarded++;
 			presenter.Command ("start Quiz");
 
 			var first = Connect ("participantID=P1&testNumber=2");
 			JObject login = first.Next ();
+			Assert.True (Programs.WaitFor (() => forwarded == 1));
 			Assert.Equal ("loginResult", (string) login ["command"]);
 			Assert.Equal ("P1", (string) login ["participantID"]);
 			Assert.Equal (1, (int) login ["remoteID"]);
