@@ -25,11 +25,13 @@ namespace CyveBex
             return MonoMac.Foundation.NSString.FromHandle(MonoMac.ObjCRuntime.Messaging.IntPtr_objc_msgSend(This.Handle, selSerialPortPathHandle));
         }
 
+        static readonly IntPtr selSetSerialPortPath_Handle = MonoMac.ObjCRuntime.Selector.GetHandle("setSerialPortPath:");
+
         /// <summary>
-        /// This setter sends to the same selector handle as the getter above it, so the native side
-        /// receives "serialPortPath" with one argument.
+        /// This setter sends to its own selector handle, so the native side
+        /// receives "setSerialPortPath:" with one argument.
         /// </summary>
-        [MonoMac.Foundation.Export("serialPortPath")]
+        [MonoMac.Foundation.Export("setSerialPortPath:")]
         public static void SetSerialPortPath(this QZFTDIBase This, string path)
         {
             // A null path is rejected here, before any native string is created, so nothing needs
@@ -40,7 +42,7 @@ namespace CyveBex
             // after it. If the native side needs the value afterwards, it has to keep its own
             // reference.
             IntPtr nsstringPtr = MonoMac.Foundation.NSString.CreateNative(path);
-            MonoMac.ObjCRuntime.Messaging.void_objc_msgSend_IntPtr(This.Handle, selSerialPortPathHandle, nsstringPtr);
+            MonoMac.ObjCRuntime.Messaging.void_objc_msgSend_IntPtr(This.Handle, selSetSerialPortPath_Handle, nsstringPtr);
             MonoMac.Foundation.NSString.ReleaseNative(nsstringPtr);
         }
 
@@ -53,17 +55,19 @@ namespace CyveBex
             return MonoMac.Foundation.NSString.FromHandle(MonoMac.ObjCRuntime.Messaging.IntPtr_objc_msgSend(This.Handle, selSerialPortNameHandle));
         }
 
+        static readonly IntPtr selSetSerialPortName_Handle = MonoMac.ObjCRuntime.Selector.GetHandle("setSerialPortName:");
+
         /// <summary>
-        /// This setter sends to the getter's selector handle "serialPortName" as well, with the
+        /// This setter sends to the selector handle "setSerialPortName:", with the
         /// string passed as the one argument.
         /// </summary>
-        [MonoMac.Foundation.Export("serialPortName")]
+        [MonoMac.Foundation.Export("setSerialPortName:")]
         public static void SerialPortName(this QZFTDIBase This, string name)
         {
             if (name == null)
                 throw new ArgumentNullException("name");
             IntPtr nsstringPtr = MonoMac.Foundation.NSString.CreateNative(name);
-            MonoMac.ObjCRuntime.Messaging.void_objc_msgSend_IntPtr(This.Handle, selSerialPortNameHandle, nsstringPtr);
+            MonoMac.ObjCRuntime.Messaging.void_objc_msgSend_IntPtr(This.Handle, selSetSerialPortName_Handle, nsstringPtr);
             MonoMac.Foundation.NSString.ReleaseNative(nsstringPtr);
         }
 
