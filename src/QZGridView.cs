@@ -49,6 +49,7 @@ namespace CyveBex
         static readonly IntPtr selSetDelegate_Handle = Selector.GetHandle("setDelegate:");
         
         static readonly IntPtr selTagHandle = Selector.GetHandle("tag");
+        static readonly IntPtr selSetTag_Handle = Selector.GetHandle("setTag:");
         
         static readonly IntPtr selRowHeightHandle = Selector.GetHandle("rowHeight");
         static readonly IntPtr selSetRowHeight_Handle = Selector.GetHandle("setRowHeight:");
@@ -164,13 +165,13 @@ namespace CyveBex
             IsDirectBinding = GetType ().Assembly == SessionControllerWrapperNew.Messaging.this_assembly;
         }
         
-        [Export ("tag")]
+        [Export ("setTag:")]
         public virtual void SetTag (int newValue)
         {
             if (IsDirectBinding) {
-                Messaging.void_objc_msgSend_int (this.Handle, selTagHandle, newValue);
+                Messaging.void_objc_msgSend_int (this.Handle, selSetTag_Handle, newValue);
             } else {
-                Messaging.void_objc_msgSendSuper_int (this.SuperHandle, selTagHandle, newValue);
+                Messaging.void_objc_msgSendSuper_int (this.SuperHandle, selSetTag_Handle, newValue);
             }
         }
         
