@@ -436,7 +436,10 @@ namespace CyveBex
 		{
 			// The native string is copied into a managed string here, and the managed wrapper
 			// keeps no reference to the native object.
-			return NSString.FromHandle (Messaging.IntPtr_objc_msgSend_float (This.Handle, selNewBase64EncodedJPEGStringWithCompressionFactor_Handle, factor));
+			IntPtr ret = Messaging.IntPtr_objc_msgSend_float (This.Handle, selNewBase64EncodedJPEGStringWithCompressionFactor_Handle, factor);
+			String str = NSString.FromHandle (ret);
+			Messaging.void_objc_msgSend (ret, Selector.GetHandle ("release"));
+			return str;
 		}
 		
 		static readonly IntPtr selNewBase64EncodedJPEGStringWithCompressionFactor_Handle = Selector.GetHandle ("newBase64EncodedJPEGStringWithCompressionFactor:");
@@ -504,6 +507,6 @@ namespace CyveBex
 		/// this handle is ready before the first call. None of the selector initializers above read
 		/// it, so its place at the end does not matter.
 		/// </summary>
-		static readonly IntPtr class_ptr = Class.GetHandle ("global::MonoMac.AppKit.NSImage");
+		static readonly IntPtr class_ptr = Class.GetHandle ("NSImage");
 	}
 }
