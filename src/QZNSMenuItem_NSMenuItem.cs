@@ -11,7 +11,7 @@ namespace CyveBex {
 		/// One lookup when the type is first used, shared by all three factories as the receiver of
 		/// every message.
 		/// </summary>
-		private static readonly IntPtr class_ptr = Class.GetHandle ("global::MonoMac.AppKit.NSMenuItem");
+		private static readonly IntPtr class_ptr = Class.GetHandle ("NSMenuItem");
 
 		private static readonly IntPtr selMenuItemWithImageItemTagTargetAction_Handle = Selector.GetHandle ("menuItemWithImage:itemTag:target:action:");
 		/// <summary>
