@@ -37,8 +37,8 @@ namespace CyveBex
 		const string selMenuItemsWithStateRecursiveSearch_ = "menuItemsWithState:recursiveSearch:";
 		const string selSetAllMenuItemsTargetMenuItemsActionRecursively_ = "setAllMenuItemsTarget:menuItemsAction:recursively:";
 		const string selSetAllMenuItemsFromIndexToItemTargetItemActionRecursively_ = "setAllMenuItemsFromIndex:toItemTarget:itemAction:recursively:";
-		const string selAllItemsChecked = "allItemsChecked";
-		const string selAllItemsEnabled = "allItemsEnabled";
+		const string selAllItemsChecked = "setAllItemsChecked:";
+		const string selAllItemsEnabled = "setAllItemsEnabled:";
 		const string selAddSubmenu_ = "addSubmenu:";
 		const string selInsertSubmenuAtIndex_ = "insertSubmenu:atIndex:";
 		const string selPerformActionForItemWithTag_ = "performActionForItemWithTag:";
@@ -293,19 +293,19 @@ namespace CyveBex
         }
 		static readonly IntPtr selSetAllMenuItemsFromIndexToItemTargetItemActionRecursively_Handle = Selector.GetHandle ("setAllMenuItemsFromIndex:toItemTarget:itemAction:recursively:");
 		
-		[Export ("allItemsChecked")]
+		[Export ("setAllItemsChecked:")]
         public static void SetAllItemsChecked (this NSMenu This, bool checkAll)
         {
             Messaging.void_objc_msgSend_bool (This.Handle, selAllItemsCheckedHandle, checkAll);
         }
-		static readonly IntPtr selAllItemsCheckedHandle = Selector.GetHandle ("allItemsChecked");
+		static readonly IntPtr selAllItemsCheckedHandle = Selector.GetHandle ("setAllItemsChecked:");
 		
-		[Export ("allItemsEnabled")]
+		[Export ("setAllItemsEnabled:")]
         public static void SetAllItemsEnabled (this NSMenu This, bool enabled)
         {
             Messaging.void_objc_msgSend_bool (This.Handle, selAllItemsEnabledHandle, enabled);
         }
-		static readonly IntPtr selAllItemsEnabledHandle = Selector.GetHandle ("allItemsEnabled");
+		static readonly IntPtr selAllItemsEnabledHandle = Selector.GetHandle ("setAllItemsEnabled:");
 		
 		[Export ("addSubmenu:")]
         public static void AddSubmenu (this NSMenu This, NSMenu submenu)
