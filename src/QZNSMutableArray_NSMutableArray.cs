@@ -33,9 +33,9 @@ namespace CyveBex
             { 
                 throw new ArgumentNullException ("firstObject");
             }
-            // Only the single firstObject handle is passed, with no terminating nil, so the native
-            // side receives exactly one argument for this message.
-            Messaging.void_objc_msgSend_IntPtr (This.Handle, selAddObjects_Handle, firstObject.Handle);
+            // The single firstObject handle is passed followed by a terminating nil, so the native
+            // side stops reading arguments after this one object.
+            Messaging.void_objc_msgSend_IntPtr_IntPtr (This.Handle, selAddObjects_Handle, firstObject.Handle, IntPtr.Zero);
         }
 
         private const string selAddASCIICharactersFromTo_ = "addASCIICharactersFrom:to:";
