@@ -39,6 +39,7 @@ namespace CyveBex
 		/// pays for a runtime selector lookup.
 		/// </summary>
 		static readonly IntPtr selTagHandle = Selector.GetHandle ("tag");
+		static readonly IntPtr selSetTag_Handle = Selector.GetHandle ("setTag:");
 		static readonly IntPtr selDefaultItemTagHandle = Selector.GetHandle ("defaultItemTag");
 		static readonly IntPtr selSetDefaultItemTag_Handle = Selector.GetHandle ("setDefaultItemTag:");
 		static readonly IntPtr selButtonOnlyShowsMenuHandle = Selector.GetHandle ("buttonOnlyShowsMenu");
@@ -123,13 +124,13 @@ namespace CyveBex
 			IsDirectBinding = GetType ().Assembly == SessionControllerWrapperNew.Messaging.this_assembly;
 		}
 		
-		[Export ("tag")]
+		[Export ("setTag:")]
 		public virtual void SetTag (int newValue)
 		{
 			if (IsDirectBinding) {
-				Messaging.void_objc_msgSend_int (Handle, selTagHandle, newValue);
+				Messaging.void_objc_msgSend_int (Handle, selSetTag_Handle, newValue);
 			} else {
-				Messaging.void_objc_msgSendSuper_int (SuperHandle, selTagHandle, newValue);
+				Messaging.void_objc_msgSendSuper_int (SuperHandle, selSetTag_Handle, newValue);
 			}
 		}
 
