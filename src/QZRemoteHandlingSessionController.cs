@@ -897,10 +897,9 @@ namespace CyveBex
 		{
 			// The native method writes an object pointer through this slot, so it is pre-zeroed;
 			// if the callee leaves it untouched the read below yields zero and the answer comes
-			// back null. The buffer is only 4 bytes while ReadIntPtr reads pointer width, which
-			// matters on 64-bit processes.
-			IntPtr answerptr = Marshal.AllocHGlobal(4);
-			Marshal.WriteInt32(answerptr, 0);
+			// back null. The buffer is pointer width, matching what ReadIntPtr reads.
+			IntPtr answerptr = Marshal.AllocHGlobal(IntPtr.Size);
+			Marshal.WriteIntPtr(answerptr, IntPtr.Zero);
 			if (IsDirectBinding) {
 				SessionControllerWrapperNew.Messaging.void_objc_msgSend_IntPtr_out_Int32_out_Boolean_UInt16_byte (this.Handle, selGetAnswerFeedbackAltAnswerForRemoteQuestionNumber_Handle, answerptr, out feedback, out altAnswer, remoteID, questionNumber);
 			} else {
