@@ -21,6 +21,8 @@ namespace CyveBex
         /// </summary>
         static readonly IntPtr selTagHandle = Selector.GetHandle ("tag");
 
+        static readonly IntPtr selSetTag_Handle = Selector.GetHandle ("setTag:");
+
         static readonly IntPtr selInitWithFrameTextContainer_Handle = Selector.GetHandle ("initWithFrame:textContainer:");
 
         static readonly IntPtr selScaleTextViewToDefaultHandle = Selector.GetHandle ("scaleTextViewToDefault");
@@ -109,13 +111,13 @@ namespace CyveBex
         /// </summary>
         public override IntPtr ClassHandle { get { return class_ptr; } }
 
-        [Export ("tag")]
+        [Export ("setTag:")]
         public virtual void SetTag (int newValue)
         {
             if (IsDirectBinding) {
-                global::MonoMac.ObjCRuntime.Messaging.void_objc_msgSend_int (this.Handle, selTagHandle, newValue);
+                global::MonoMac.ObjCRuntime.Messaging.void_objc_msgSend_int (this.Handle, selSetTag_Handle, newValue);
             } else {
-                global::MonoMac.ObjCRuntime.Messaging.void_objc_msgSendSuper_int (this.SuperHandle, selTagHandle, newValue);
+                global::MonoMac.ObjCRuntime.Messaging.void_objc_msgSendSuper_int (this.SuperHandle, selSetTag_Handle, newValue);
             }
         }
 
