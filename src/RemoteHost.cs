@@ -91,13 +91,14 @@ namespace CyveBex
 		public CollaborationServer CollaborationServer
 		{
 			get { return collaborationServer; }
-			// Unlike the CommunicationsServer setter, this replaces communicationsServer without
-			// moving the event handlers. Handlers stay attached to the previous server, and the
-			// finalizer later detaches from the new one.
+			// Like the CommunicationsServer setter, this moves the event handlers from the
+			// previous communication server to the new one.
 			set 
 			{ 
+				RemoveCommunicationServerEvents();
 				collaborationServer = value;
 				communicationsServer = collaborationServer.CommunicationsServer;
+				AttachCommunicationServerEvents();
 			}	  
 		}
 	
@@ -574,9 +575,9 @@ namespace CyveBex
 				// the connection refused message, which it will show to the user.
 				if (communicationsServer.ClientLoginsDisabled)
 				{
-					// The refusal is sent, but the login is still forwarded below and its result
-					// is sent after it.
+					// The refusal is sent and the login is not forwarded.
 					communicationsServer.SendConnectionRefusedMessage(e);
+					return;
 				}
 				
 				NSDictionary clientLoginArgs = NSDictionary.FromObjectsAndKeys(
@@ -695,9 +696,9 @@ namespace CyveBex
 				clientAnswerResponse.Feedback = TestFeedback.Wrong;// QZWrongAnswer
 			}
 			
-			// The status mapping is separate from the feedback mapping above: 1 gives Correct, 2
-			// gives Incorrect, and 0, 3 or anything else gives Attempted.
-			if (result == 1)	//QZPartialCreditAnswer
+			// The status mapping is separate from the feedback mapping above: 0 gives Correct, 2
+			// gives Incorrect, and 1, 3 or anything else gives Attempted.
+			if (result == 0)	// QZCorrectAnswer
 			{
 				clientAnswerResponse.AnswerStatus = Lorvator.Data.Answers.AnswerStatus.Correct;
 			}

@@ -104,7 +104,8 @@ namespace CyveBex.Tests
 
 			presenter.Command ("logins off");
 			var refused = Connect ("participantID=P3&testNumber=1");
-			Assert.Equal (new [] { "connectionRefused", "loginResult" }, Commands (refused, 2));
+			Assert.Equal (new [] { "connectionRefused", null }, Commands (refused, 2));
+			Assert.DoesNotContain ("ParticipantID = P3", Printed);
 		}
 
 		[Fact]
@@ -259,7 +260,7 @@ namespace CyveBex.Tests
 				Assert.Equal (1, (int) response ["points"]);
 				responses.Add ((string) response ["feedback"] + "/" + (string) response ["answerStatus"]);
 			}
-			Assert.Equal (new [] { "Correct/Attempted", "TryAgain/Correct", "WrongGoOnAnyway/Incorrect", "Wrong/Attempted" }, responses);
+			Assert.Equal (new [] { "Correct/Correct", "TryAgain/Attempted", "WrongGoOnAnyway/Incorrect", "Wrong/Attempted" }, responses);
 		}
 
 		[Fact]
