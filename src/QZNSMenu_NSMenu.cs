@@ -37,8 +37,8 @@ namespace CyveBex
 		const string selMenuItemsWithStateRecursiveSearch_ = "menuItemsWithState:recursiveSearch:";
 		const string selSetAllMenuItemsTargetMenuItemsActionRecursively_ = "setAllMenuItemsTarget:menuItemsAction:recursively:";
 		const string selSetAllMenuItemsFromIndexToItemTargetItemActionRecursively_ = "setAllMenuItemsFromIndex:toItemTarget:itemAction:recursively:";
-		const string selAllItemsChecked = "setAllItemsChecked:";
-		const string selAllItemsEnabled = "setAllItemsEnabled:";
+		const string selSetAllItemsChecked_ = "setAllItemsChecked:";
+		const string selSetAllItemsEnabled_ = "setAllItemsEnabled:";
 		const string selAddSubmenu_ = "addSubmenu:";
 		const string selInsertSubmenuAtIndex_ = "insertSubmenu:atIndex:";
 		const string selPerformActionForItemWithTag_ = "performActionForItemWithTag:";
@@ -296,16 +296,16 @@ namespace CyveBex
 		[Export ("setAllItemsChecked:")]
         public static void SetAllItemsChecked (this NSMenu This, bool checkAll)
         {
-            Messaging.void_objc_msgSend_bool (This.Handle, selAllItemsCheckedHandle, checkAll);
+            Messaging.void_objc_msgSend_bool (This.Handle, selSetAllItemsChecked_Handle, checkAll);
         }
-		static readonly IntPtr selAllItemsCheckedHandle = Selector.GetHandle ("setAllItemsChecked:");
+		static readonly IntPtr selSetAllItemsChecked_Handle = Selector.GetHandle ("setAllItemsChecked:");
 		
 		[Export ("setAllItemsEnabled:")]
         public static void SetAllItemsEnabled (this NSMenu This, bool enabled)
         {
-            Messaging.void_objc_msgSend_bool (This.Handle, selAllItemsEnabledHandle, enabled);
+            Messaging.void_objc_msgSend_bool (This.Handle, selSetAllItemsEnabled_Handle, enabled);
         }
-		static readonly IntPtr selAllItemsEnabledHandle = Selector.GetHandle ("setAllItemsEnabled:");
+		static readonly IntPtr selSetAllItemsEnabled_Handle = Selector.GetHandle ("setAllItemsEnabled:");
 		
 		[Export ("addSubmenu:")]
         public static void AddSubmenu (this NSMenu This, NSMenu submenu)
