@@ -500,13 +500,13 @@ namespace CyveBex
 			set {
 				if (value == null)
 					throw new ArgumentNullException ("value");
-				IntPtr value_arr = NSString.CreateNative (value);
+				IntPtr nsvalue = NSString.CreateNative (value);
 				if (IsDirectBinding) {
-					ObjCRuntime.Messaging.void_objc_msgSend_IntPtr (this.Handle, selSetGameName_Handle, value_arr);
+					ObjCRuntime.Messaging.void_objc_msgSend_IntPtr (this.Handle, selSetGameName_Handle, nsvalue);
 				} else {
-					ObjCRuntime.Messaging.void_objc_msgSendSuper_IntPtr (this.SuperHandle, selSetGameName_Handle, value_arr);
+					ObjCRuntime.Messaging.void_objc_msgSendSuper_IntPtr (this.SuperHandle, selSetGameName_Handle, nsvalue);
 				}
-				NSString.ReleaseNative (value_arr);
+				NSString.ReleaseNative (nsvalue);
 			}
 		}
 		

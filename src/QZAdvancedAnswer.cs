@@ -558,14 +558,14 @@ namespace CyveBex
             if (answer == null)
                 throw new ArgumentNullException("answer");
             // Temporary native copy of the answer, released after the stripped result is read.
-            IntPtr nsansewerPtr = NSString.CreateNative(answer);
+            IntPtr nsanswerPtr = NSString.CreateNative(answer);
             string ret;
             if (IsDirectBinding) {
-                ret = NSString.FromHandle(Messaging.IntPtr_objc_msgSend_IntPtr (this.Handle, selStripEndingSFromAnswer_Handle, nsansewerPtr));
+                ret = NSString.FromHandle(Messaging.IntPtr_objc_msgSend_IntPtr (this.Handle, selStripEndingSFromAnswer_Handle, nsanswerPtr));
             } else {
-                ret = NSString.FromHandle(Messaging.IntPtr_objc_msgSendSuper_IntPtr (this.SuperHandle, selStripEndingSFromAnswer_Handle, nsansewerPtr));
+                ret = NSString.FromHandle(Messaging.IntPtr_objc_msgSendSuper_IntPtr (this.SuperHandle, selStripEndingSFromAnswer_Handle, nsanswerPtr));
             }
-            NSString.ReleaseNative(nsansewerPtr);
+            NSString.ReleaseNative(nsanswerPtr);
             return ret;
 		}
 		
@@ -576,14 +576,14 @@ namespace CyveBex
                 throw new ArgumentNullException("answer");
             // Temporary native copy of the answer, released once the result has been copied to a
             // managed string.
-            IntPtr nsansewerPtr = NSString.CreateNative(answer);
+            IntPtr nsanswerPtr = NSString.CreateNative(answer);
             string ret;
             if (IsDirectBinding) {
-                ret = NSString.FromHandle(Messaging.IntPtr_objc_msgSend_IntPtr (this.Handle, selStripPunctuationFromAnswer_Handle, nsansewerPtr));
+                ret = NSString.FromHandle(Messaging.IntPtr_objc_msgSend_IntPtr (this.Handle, selStripPunctuationFromAnswer_Handle, nsanswerPtr));
             } else {
-                ret = NSString.FromHandle(Messaging.IntPtr_objc_msgSendSuper_IntPtr (this.SuperHandle, selStripPunctuationFromAnswer_Handle, nsansewerPtr));
+                ret = NSString.FromHandle(Messaging.IntPtr_objc_msgSendSuper_IntPtr (this.SuperHandle, selStripPunctuationFromAnswer_Handle, nsanswerPtr));
             }
-            NSString.ReleaseNative(nsansewerPtr);
+            NSString.ReleaseNative(nsanswerPtr);
             return ret;
 		}
 		

@@ -77,18 +77,18 @@ namespace CyveBex
                     throw new ArgumentNullException("value");
                 // A temporary native string is created for the call and released just below. If a
                 // call in between throws, the release is skipped.
-                IntPtr ptr2 = NSString.CreateNative(value);
+                IntPtr value_ptr = NSString.CreateNative(value);
                 if (IsDirectBinding)
                 {
-                    Messaging.void_objc_msgSend_IntPtr(this.Handle, selSetTitle_Handle, ptr2);
+                    Messaging.void_objc_msgSend_IntPtr(this.Handle, selSetTitle_Handle, value_ptr);
                 }
                 else
                 {
-                    Messaging.void_objc_msgSendSuper_IntPtr(this.SuperHandle, selSetTitle_Handle, ptr2);
+                    Messaging.void_objc_msgSendSuper_IntPtr(this.SuperHandle, selSetTitle_Handle, value_ptr);
                 }
                 // Releases the temporary string after the setter returns. Keeping the value is
                 // left to the native setter.
-                NSString.ReleaseNative(ptr2);
+                NSString.ReleaseNative(value_ptr);
             }
         }
 

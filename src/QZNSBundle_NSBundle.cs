@@ -55,12 +55,12 @@ namespace CyveBex {
 			
 			// The native string is released only after the send returns. A throw during the send
 			// skips ReleaseNative, because there is no try/finally.
-			IntPtr ret = NSString.CreateNative (name);
+			IntPtr pstr1 = NSString.CreateNative (name);
 			// This is sent to the receiver bundle, not the class. The result is cast to
 			// NSMutableArray, so a returned object of another type throws InvalidCastException,
 			// while a nil result comes back as null.
-			var __ret = (NSMutableArray) Runtime.GetNSObject (Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr (((NSObject)This).Handle, selTopLevelNibObjectsForLoadedNibNamedOwnedBy_Handle, ret, ownerObj.Handle));
-			NSString.ReleaseNative (ret);
+			var __ret = (NSMutableArray) Runtime.GetNSObject (Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr (((NSObject)This).Handle, selTopLevelNibObjectsForLoadedNibNamedOwnedBy_Handle, pstr1, ownerObj.Handle));
+			NSString.ReleaseNative (pstr1);
 			return __ret;
 		}
 		
@@ -72,11 +72,11 @@ namespace CyveBex {
 			if (ownerObj == null)
 				throw new ArgumentNullException ("ownerObj");
 			
-			IntPtr ret = NSString.CreateNative (name);
+			IntPtr pstr1 = NSString.CreateNative (name);
 			// Sent to the NSBundle class, so the This argument is ignored apart from selecting the
 			// extension.
-			var __ret = (NSMutableArray) Runtime.GetNSObject (Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr (class_ptr, selTopLevelNibObjectsForLoadedClassNibNamedOwnedBy_Handle, ret, ownerObj.Handle));
-			NSString.ReleaseNative (ret);
+			var __ret = (NSMutableArray) Runtime.GetNSObject (Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr (class_ptr, selTopLevelNibObjectsForLoadedClassNibNamedOwnedBy_Handle, pstr1, ownerObj.Handle));
+			NSString.ReleaseNative (pstr1);
 			return __ret;
 		}
 		
@@ -86,11 +86,11 @@ namespace CyveBex {
 			if (identifier == null)
 				throw new ArgumentNullException ("identifier");
 			
-			IntPtr ret = NSString.CreateNative (identifier);
+			IntPtr pstr1 = NSString.CreateNative (identifier);
 			// FromHandle copies the result into a managed string before the argument is released.
 			// A nil reply becomes null.
-			var __ret = NSString.FromHandle (Messaging.IntPtr_objc_msgSend_IntPtr (class_ptr, selBundlePathForIdentifier_Handle, ret));
-			NSString.ReleaseNative (ret);
+			var __ret = NSString.FromHandle (Messaging.IntPtr_objc_msgSend_IntPtr (class_ptr, selBundlePathForIdentifier_Handle, pstr1));
+			NSString.ReleaseNative (pstr1);
 			return __ret;
 		}
 		
@@ -104,11 +104,11 @@ namespace CyveBex {
 			
 			// Both arguments are converted before the send, and both are released afterwards. The
 			// order of release does not matter.
-			IntPtr ret = NSString.CreateNative (resourceName);
-			IntPtr ret2 = NSString.CreateNative (frameworkName);
-			var __ret = NSString.FromHandle (Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr (class_ptr, selPathForResourceInFramework_Handle, ret, ret2));
-			NSString.ReleaseNative (ret);
-			NSString.ReleaseNative (ret2);
+			IntPtr pstr1 = NSString.CreateNative (resourceName);
+			IntPtr pstr2 = NSString.CreateNative (frameworkName);
+			var __ret = NSString.FromHandle (Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr (class_ptr, selPathForResourceInFramework_Handle, pstr1, pstr2));
+			NSString.ReleaseNative (pstr1);
+			NSString.ReleaseNative (pstr2);
 			return __ret;
 		}
 		
@@ -132,15 +132,15 @@ namespace CyveBex {
 			if (frameworkName == null)
 				throw new ArgumentNullException ("frameworkName");
 			
-			IntPtr ret = NSString.CreateNative (resourceName);
-			IntPtr ret2 = NSString.CreateNative (type);
-			IntPtr ret3 = NSString.CreateNative (frameworkName);
+			IntPtr pstr1 = NSString.CreateNative (resourceName);
+			IntPtr pstr2 = NSString.CreateNative (type);
+			IntPtr pstr3 = NSString.CreateNative (frameworkName);
 			// The three native strings map in order to resourceName, type and frameworkName.
 			// Swapping them changes the lookup without any error.
-			var __ret = NSString.FromHandle (Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr (class_ptr, selPathForResourceOfTypeInFramework_Handle, ret, ret2, ret3));
-			NSString.ReleaseNative (ret);
-			NSString.ReleaseNative (ret2);
-			NSString.ReleaseNative (ret3);
+			var __ret = NSString.FromHandle (Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr (class_ptr, selPathForResourceOfTypeInFramework_Handle, pstr1, pstr2, pstr3));
+			NSString.ReleaseNative (pstr1);
+			NSString.ReleaseNative (pstr2);
+			NSString.ReleaseNative (pstr3);
 			return __ret;
 		}
 		
@@ -150,9 +150,9 @@ namespace CyveBex {
 			if (frameworkName == null)
 				throw new ArgumentNullException ("frameworkName");
 			
-			IntPtr ret = NSString.CreateNative (frameworkName);
-			var __ret = (NSBundle) Runtime.GetNSObject (Messaging.IntPtr_objc_msgSend_IntPtr (class_ptr, selFrameworkBundleWithName_Handle, ret));
-			NSString.ReleaseNative (ret);
+			IntPtr pstr1 = NSString.CreateNative (frameworkName);
+			var __ret = (NSBundle) Runtime.GetNSObject (Messaging.IntPtr_objc_msgSend_IntPtr (class_ptr, selFrameworkBundleWithName_Handle, pstr1));
+			NSString.ReleaseNative (pstr1);
 			return __ret;
 		}
 		
@@ -166,13 +166,13 @@ namespace CyveBex {
 			if (ownerObj == null)
 				throw new ArgumentNullException ("ownerObj");
 			
-			IntPtr ret = NSString.CreateNative (frameworkName);
-			IntPtr ret2 = NSString.CreateNative (name);
+			IntPtr pstr1 = NSString.CreateNative (frameworkName);
+			IntPtr pstr2 = NSString.CreateNative (name);
 			// This is sent to the receiver bundle. ownerObj is passed by handle and is not
 			// released here, because this method did not create it.
-			var __ret = (NSMutableArray) Runtime.GetNSObject (Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr (((NSObject)This).Handle, selTopLevelNibObjectsForLoadedFrameworkNibNamedOwnedBy_Handle, ret, ret2, ownerObj.Handle));
-			NSString.ReleaseNative (ret);
-			NSString.ReleaseNative (ret2);
+			var __ret = (NSMutableArray) Runtime.GetNSObject (Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr (((NSObject)This).Handle, selTopLevelNibObjectsForLoadedFrameworkNibNamedOwnedBy_Handle, pstr1, pstr2, ownerObj.Handle));
+			NSString.ReleaseNative (pstr1);
+			NSString.ReleaseNative (pstr2);
 			return __ret;
 		}
 		
@@ -182,10 +182,10 @@ namespace CyveBex {
 			if (scriptName == null)
 				throw new ArgumentNullException ("scriptName");
 			
-			IntPtr ret = NSString.CreateNative (scriptName);
+			IntPtr pstr1 = NSString.CreateNative (scriptName);
 			// This is sent to the NSBundle class. A nil path from the runtime becomes null.
-			var __ret = NSString.FromHandle (Messaging.IntPtr_objc_msgSend_IntPtr (class_ptr, selPathOfAppleScriptNamed_Handle, ret));
-			NSString.ReleaseNative (ret);
+			var __ret = NSString.FromHandle (Messaging.IntPtr_objc_msgSend_IntPtr (class_ptr, selPathOfAppleScriptNamed_Handle, pstr1));
+			NSString.ReleaseNative (pstr1);
 			return __ret;
 		}
 		#endregion

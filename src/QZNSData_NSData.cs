@@ -78,11 +78,11 @@ namespace CyveBex {
 			if (path == null)
 				throw new ArgumentNullException ("path");
 			
-			IntPtr ret = NSString.CreateNative (path);
+			IntPtr pstr1 = NSString.CreateNative (path);
 			// The path is passed as a native string and released after the send. A nil result
 			// comes back as null.
-			var __ret = (NSData) Runtime.GetNSObject (Messaging.IntPtr_objc_msgSend_IntPtr (class_ptr, selPNGDataWithContentsOfFile_Handle, ret));
-			NSString.ReleaseNative (ret);
+			var __ret = (NSData) Runtime.GetNSObject (Messaging.IntPtr_objc_msgSend_IntPtr (class_ptr, selPNGDataWithContentsOfFile_Handle, pstr1));
+			NSString.ReleaseNative (pstr1);
 			return __ret;
 		}
 		
@@ -101,11 +101,11 @@ namespace CyveBex {
 			if (path == null)
 				throw new ArgumentNullException ("path");
 			
-			IntPtr ret = NSString.CreateNative (path);
+			IntPtr pstr1 = NSString.CreateNative (path);
 			// The float variant carries factor unchanged. This code does not check its range, so
 			// any value reaches the native method.
-			var __ret = (NSData) Runtime.GetNSObject (Messaging.IntPtr_objc_msgSend_IntPtr_float (class_ptr, selJPEGDataWithContentsOfFileCompressionFactor_Handle, ret, factor));
-			NSString.ReleaseNative (ret);
+			var __ret = (NSData) Runtime.GetNSObject (Messaging.IntPtr_objc_msgSend_IntPtr_float (class_ptr, selJPEGDataWithContentsOfFileCompressionFactor_Handle, pstr1, factor));
+			NSString.ReleaseNative (pstr1);
 			return __ret;
 		}
 		

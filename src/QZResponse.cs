@@ -1038,15 +1038,15 @@ namespace CyveBex
 					throw new ArgumentNullException ("value");
 				// This creates a native string that this setter owns. It is released after the
 				// call, so the native setter must retain or copy it to keep the value.
-				var arr_value = NSString.CreateNative (value);
+				var nsvalue = NSString.CreateNative (value);
 				if (IsDirectBinding) {
-					Messaging.void_objc_msgSend_IntPtr (this.Handle, selSetUserID_Handle, arr_value);
+					Messaging.void_objc_msgSend_IntPtr (this.Handle, selSetUserID_Handle, nsvalue);
 				} else {
-					Messaging.void_objc_msgSendSuper_IntPtr (base.SuperHandle, selSetUserID_Handle, arr_value);
+					Messaging.void_objc_msgSendSuper_IntPtr (base.SuperHandle, selSetUserID_Handle, nsvalue);
 				}
 				// Releases only this setter's own reference. Any reference the native setter took
 				// is unaffected.
-				NSString.ReleaseNative (arr_value);
+				NSString.ReleaseNative (nsvalue);
 			}
 		}
 

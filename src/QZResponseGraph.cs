@@ -143,9 +143,9 @@ namespace CyveBex
 				throw new ArgumentNullException ("answerString");
 			// The native string is created before the call and released right after it. The
 			// returned graph data does not depend on the managed string staying alive.
-			IntPtr sel_answerString = NSString.CreateNative (answerString);
-			QZResponseGraphData __ret = Runtime.GetNSObject (Messaging.IntPtr_objc_msgSend_int_IntPtr (class_ptr, selResponseGraphDataForQuestionCodeWithCorrectAnswer_Handle, (int) questionCode, sel_answerString)) as QZResponseGraphData;
-			NSString.ReleaseNative (sel_answerString);
+			IntPtr native_answerString = NSString.CreateNative (answerString);
+			QZResponseGraphData __ret = Runtime.GetNSObject (Messaging.IntPtr_objc_msgSend_int_IntPtr (class_ptr, selResponseGraphDataForQuestionCodeWithCorrectAnswer_Handle, (int) questionCode, native_answerString)) as QZResponseGraphData;
+			NSString.ReleaseNative (native_answerString);
 			return __ret;
 		}
 
@@ -248,13 +248,13 @@ namespace CyveBex
 				throw new ArgumentNullException ("newLabel");
 			// The label is converted to a temporary native string, which is released after the
 			// message returns.
-			IntPtr sel_newLabel = NSString.CreateNative (newLabel);
+			IntPtr native_newLabel = NSString.CreateNative (newLabel);
 			if (IsDirectBinding) {
-				SessionControllerWrapperNew.Messaging.void_objc_msgSend_IntPtr_UInt32_int (this.Handle, selAddLabelWithValueResponseType_Handle, sel_newLabel, aValue, (int) responseType);
+				SessionControllerWrapperNew.Messaging.void_objc_msgSend_IntPtr_UInt32_int (this.Handle, selAddLabelWithValueResponseType_Handle, native_newLabel, aValue, (int) responseType);
 			} else {
-				SessionControllerWrapperNew.Messaging.void_objc_msgSendSuper_IntPtr_UInt32_int (this.SuperHandle, selAddLabelWithValueResponseType_Handle, sel_newLabel, aValue, (int) responseType);
+				SessionControllerWrapperNew.Messaging.void_objc_msgSendSuper_IntPtr_UInt32_int (this.SuperHandle, selAddLabelWithValueResponseType_Handle, native_newLabel, aValue, (int) responseType);
 			}
-			NSString.ReleaseNative (sel_newLabel);
+			NSString.ReleaseNative (native_newLabel);
 		}
 
 		/// <summary>
@@ -266,13 +266,13 @@ namespace CyveBex
 		{
 			if (aLabel == null)
 				throw new ArgumentNullException ("aLabel");
-			IntPtr sel_aLabel = NSString.CreateNative (aLabel);
+			IntPtr native_aLabel = NSString.CreateNative (aLabel);
 			if (IsDirectBinding) {
-				Messaging.void_objc_msgSend_int_IntPtr (this.Handle, selSetValueForLabel_Handle, aValue, sel_aLabel);
+				Messaging.void_objc_msgSend_int_IntPtr (this.Handle, selSetValueForLabel_Handle, aValue, native_aLabel);
 			} else {
-				Messaging.void_objc_msgSendSuper_int_IntPtr (this.SuperHandle, selSetValueForLabel_Handle, aValue, sel_aLabel);
+				Messaging.void_objc_msgSendSuper_int_IntPtr (this.SuperHandle, selSetValueForLabel_Handle, aValue, native_aLabel);
 			}
-			NSString.ReleaseNative (sel_aLabel);
+			NSString.ReleaseNative (native_aLabel);
 		}
 
 		[Export ("responseLabels")]
@@ -290,16 +290,16 @@ namespace CyveBex
 		{
 			if (aString == null)
 				throw new ArgumentNullException ("aString");
-			IntPtr sel_aString = NSString.CreateNative (aString);
+			IntPtr native_aString = NSString.CreateNative (aString);
 			string __ret;
 			if (IsDirectBinding) {
 				// FromHandle copies the result into a managed string before the argument string is
 				// released below.
-				__ret = NSString.FromHandle (Messaging.IntPtr_objc_msgSend_IntPtr (this.Handle, selResponseLabelForString_Handle, sel_aString));
+				__ret = NSString.FromHandle (Messaging.IntPtr_objc_msgSend_IntPtr (this.Handle, selResponseLabelForString_Handle, native_aString));
 			} else {
-				__ret = NSString.FromHandle (Messaging.IntPtr_objc_msgSendSuper_IntPtr (this.SuperHandle, selResponseLabelForString_Handle, sel_aString));
+				__ret = NSString.FromHandle (Messaging.IntPtr_objc_msgSendSuper_IntPtr (this.SuperHandle, selResponseLabelForString_Handle, native_aString));
 			}
-			NSString.ReleaseNative (sel_aString);
+			NSString.ReleaseNative (native_aString);
 			return __ret;
 		}
 
@@ -308,15 +308,15 @@ namespace CyveBex
 		{
 			if (aLabel == null)
 				throw new ArgumentNullException ("aLabel");
-			IntPtr sel_aLabel = NSString.CreateNative (aLabel);
+			IntPtr native_aLabel = NSString.CreateNative (aLabel);
 			bool __ret;
 			if (IsDirectBinding) {
 				// The result comes back as a native BOOL and is read as a managed bool.
-				__ret = Messaging.bool_objc_msgSend_IntPtr (this.Handle, selLabelExists_Handle, sel_aLabel);
+				__ret = Messaging.bool_objc_msgSend_IntPtr (this.Handle, selLabelExists_Handle, native_aLabel);
 			} else {
-				__ret = Messaging.bool_objc_msgSendSuper_IntPtr (this.SuperHandle, selLabelExists_Handle, sel_aLabel);
+				__ret = Messaging.bool_objc_msgSendSuper_IntPtr (this.SuperHandle, selLabelExists_Handle, native_aLabel);
 			}
-			NSString.ReleaseNative (sel_aLabel);
+			NSString.ReleaseNative (native_aLabel);
 			return __ret;
 		}
 
@@ -335,13 +335,13 @@ namespace CyveBex
 		{
 			if (aLabel == null)
 				throw new ArgumentNullException ("aLabel");
-			IntPtr sel_aLabel = NSString.CreateNative (aLabel);
+			IntPtr native_aLabel = NSString.CreateNative (aLabel);
 			if (IsDirectBinding) {
-				Messaging.void_objc_msgSend_bool_IntPtr (this.Handle, selAddResponseForLabel_Handle, add, sel_aLabel);
+				Messaging.void_objc_msgSend_bool_IntPtr (this.Handle, selAddResponseForLabel_Handle, add, native_aLabel);
 			} else {
-				Messaging.void_objc_msgSendSuper_bool_IntPtr (this.SuperHandle, selAddResponseForLabel_Handle, add, sel_aLabel);
+				Messaging.void_objc_msgSendSuper_bool_IntPtr (this.SuperHandle, selAddResponseForLabel_Handle, add, native_aLabel);
 			}
-			NSString.ReleaseNative (sel_aLabel);
+			NSString.ReleaseNative (native_aLabel);
 		}
 
 		[Export ("addResponse:forCorrectAnswerColumn:")]
@@ -376,13 +376,13 @@ namespace CyveBex
 		{
 			if (aLabel == null)
 				throw new ArgumentNullException ("aLabel");
-			IntPtr sel_aLabel = NSString.CreateNative (aLabel);
+			IntPtr native_aLabel = NSString.CreateNative (aLabel);
 			if (IsDirectBinding) {
-				SessionControllerWrapperNew.Messaging.void_objc_msgSend_bool_UInt32_IntPtr (this.Handle, selAddNumberOfResponsesForLabel_Handle, add, responseCount, sel_aLabel);
+				SessionControllerWrapperNew.Messaging.void_objc_msgSend_bool_UInt32_IntPtr (this.Handle, selAddNumberOfResponsesForLabel_Handle, add, responseCount, native_aLabel);
 			} else {
-				SessionControllerWrapperNew.Messaging.void_objc_msgSendSuper_bool_UInt32_IntPtr (this.SuperHandle, selAddNumberOfResponsesForLabel_Handle, add, responseCount, sel_aLabel);
+				SessionControllerWrapperNew.Messaging.void_objc_msgSendSuper_bool_UInt32_IntPtr (this.SuperHandle, selAddNumberOfResponsesForLabel_Handle, add, responseCount, native_aLabel);
 			}
-			NSString.ReleaseNative (sel_aLabel);
+			NSString.ReleaseNative (native_aLabel);
 		}
 
 		/// <summary>
