@@ -344,7 +344,7 @@ namespace CyveBex
 		public static QZAdvancedAnswer AdvancedAnswerForQuestionType (QZQuestionType questionType, string answerString)
 		{
             if (answerString == null)
-                throw new ArgumentNullException(selAnswerString);
+                throw new ArgumentNullException("answerString");
             IntPtr nsanswerStringPtr = NSString.CreateNative(answerString);
             // The cast assumes the native factory returns a QZAdvancedAnswer or nil. Any other
             // class would make the cast throw.

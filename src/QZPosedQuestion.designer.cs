@@ -222,7 +222,7 @@ namespace CyveBex
 		public QZPosedQuestion(uint anID, QZQuestionType type, QZQuestionPosedAs posedAs, QZAnswer answer, QZQuestionText aQuestionText, int pointValue, int aTimeLimit, string someStandardsXML, string someSpeakerNotesXML, MonoMac.AppKit.NSImage thumbImage) : base(NSObjectFlag.Empty)
 		{
 			if (answer == null){
-				throw new ArgumentNullException (selAnswer);
+				throw new ArgumentNullException ("answer");
 			}
 			if (aQuestionText == null) {
 				throw new ArgumentNullException ("aQuestionText");

@@ -73,7 +73,7 @@ namespace CyveBex
 		public virtual void OpenProgressPanelWithTitle (string title)
 		{
 			if (title == null)
-				throw new ArgumentNullException (selTitle);
+				throw new ArgumentNullException ("title");
 			IntPtr nsTitle = global::MonoMac.Foundation.NSString.CreateNative (title);
 			if (IsDirectBinding) {
 				global::MonoMac.ObjCRuntime.Messaging.void_objc_msgSend_IntPtr (Handle, selOpenProgressPanelWithTitle_Handle, nsTitle);
@@ -87,7 +87,7 @@ namespace CyveBex
 		public virtual void OpenProgressPanelWithTitle (string title, Int32 level)
 		{
 			if (title == null)
-				throw new ArgumentNullException (selTitle);
+				throw new ArgumentNullException ("title");
 			IntPtr nsTitle = global::MonoMac.Foundation.NSString.CreateNative (title);
 			if (IsDirectBinding) {
 				global::MonoMac.ObjCRuntime.Messaging.void_objc_msgSend_IntPtr_int (Handle, selOpenProgressPanelWithTitleAtLevel_Handle, nsTitle, level);
