@@ -360,11 +360,11 @@ namespace CyveBex
         /// multipleActivities and enablingBacklight, so argument order must follow the selector.
         /// </summary>
         [Export ("sessionTypeForMatchingSessionID:matchingHost:usingUserID:forceSessionID:workingAtUserPace:multipleActivities:enablingBacklight:")]
-        public static byte SessionTypeForMatchingSessionID (Boolean feature1, Boolean feature2, Boolean feature3, Boolean feature4, Boolean feature5, Boolean feature6, Boolean feature7)
+        public static byte SessionTypeForMatchingSessionID (Boolean matchingSessionID, Boolean matchingHost, Boolean usingUserID, Boolean forceSessionID, Boolean workingAtUserPace, Boolean multipleActivities, Boolean enablingBacklight)
         {
             // This uses a seven-bool messaging helper from this assembly rather than MonoMac's
             // own, which has no such signature.
-            return SessionControllerWrapperNew.Messaging.byte_objc_msgSend_bool_bool_bool_bool_bool_bool_bool (class_ptr, selSessionTypeForMatchingSessionIDMatchingHostUsingUserIDForceSessionIDWorkingAtUserPaceMultipleActivitiesEnablingBacklight_Handle, feature1, feature2, feature3, feature4, feature5, feature6, feature7);
+            return SessionControllerWrapperNew.Messaging.byte_objc_msgSend_bool_bool_bool_bool_bool_bool_bool (class_ptr, selSessionTypeForMatchingSessionIDMatchingHostUsingUserIDForceSessionIDWorkingAtUserPaceMultipleActivitiesEnablingBacklight_Handle, matchingSessionID, matchingHost, usingUserID, forceSessionID, workingAtUserPace, multipleActivities, enablingBacklight);
         }
 
         [Export ("errorWithCode:format:")]

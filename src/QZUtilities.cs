@@ -564,7 +564,7 @@ namespace CyveBex
 		/// <param name="inRect">The containing region.</param>
 		/// <param name="flipped">Whether the containing region is lower-left origin (standard) or upper-left origin (flipped).</param>
 		[Export ("originOfRect:centeredAtBottomOfRect:flipped:")]
-		public static PointF OriginOfRectCenteredAtBottomOfRectFipped (RectangleF rect, RectangleF inRect, bool flipped)
+		public static PointF OriginOfRectCenteredAtBottomOfRectFlipped (RectangleF rect, RectangleF inRect, bool flipped)
 		{
             // The flipped flag decides whether the bottom edge is at the low y value or the high y
             // value of the containing rectangle.

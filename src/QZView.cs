@@ -273,7 +273,7 @@ namespace CyveBex
 		}
 		
 		[Export ("view:didReceiveKeyDownEvent:")]
-		public static void ViewKeyDOwn (this MonoMac.Foundation.NSObject This, QZView view, MonoMac.AppKit.NSEvent theEvent)
+		public static void ViewKeyDown (this MonoMac.Foundation.NSObject This, QZView view, MonoMac.AppKit.NSEvent theEvent)
 		{
 			if ((object) view == null)
 				throw new System.ArgumentNullException ("view");

@@ -716,11 +716,11 @@ namespace CyveBex
 		}
 
 		/// <summary>
-		/// The managed name differs from the selector. This sends responseGraphWithData, which
+		/// Sends responseGraphWithData, which
 		/// takes no argument, and returns its dictionary, or null for nil.
 		/// </summary>
 		[Export ("responseGraphWithData")]
-		public virtual NSDictionary SetResponseGraphWithData ()
+		public virtual NSDictionary ResponseGraphWithData ()
 		{
 			if (IsDirectBinding) {
 				return Runtime.GetNSObject<NSDictionary> (Messaging.IntPtr_objc_msgSend (this.Handle, selResponseGraphWithDataHandle));
