@@ -46,7 +46,6 @@ namespace CyveBex
 		{					
 				
 			// Get the local Application Support directory using the API			
-			var fileManager = NSFileManager.DefaultManager;
 			// The local domain gives the machine-wide Application Support folder. With expand set
 			// to true, a "~" in the result is expanded to a full path.
 			string[] documentDirectory = NSSearchPath.GetDirectories (NSSearchPathDirectory.ApplicationSupportDirectory, NSSearchPathDomain.Local, true);
@@ -54,7 +53,7 @@ namespace CyveBex
 			// of the setup uses that folder.
 			if (documentDirectory.Length  > 0)
 			{
-				string docPath = (string)documentDirectory[0];
+				string docPath = documentDirectory[0];
 				testSitePath = Path.Combine (docPath, "Lorvator", "Collaboration", "notesserver");
 			}
 			
@@ -169,8 +168,7 @@ namespace CyveBex
 				return;
 			try
 			{
-				var server = testSitePath;
-				server = Path.Combine(testSitePath, "LorvatorCollaborationWebServer.exe");
+				var server = Path.Combine(testSitePath, "LorvatorCollaborationWebServer.exe");
 
 				// Quoting the paths keeps directories that contain spaces as single arguments.
 				// With the defaults this gives: "<root>/LorvatorCollaborationWebServer.exe" --port
@@ -180,8 +178,7 @@ namespace CyveBex
 				// through a shell.
 				ProcessStartInfo startInfo = new ProcessStartInfo("/Library/Frameworks/Mono.framework/Versions/Current/bin/mono", arguments);
 
-				var fileManager = NSFileManager.DefaultManager;
-				fileManager.CurrentDirectory = testSitePath;
+				NSFileManager.DefaultManager.CurrentDirectory = testSitePath;
 			
 				// UseShellExecute must be false for standard error and standard output to be
 				// redirected.

@@ -307,9 +307,9 @@ namespace CyveBex
                 {
                     // The native int is cast straight to QZHostStatus. A value with no matching
                     // member passes through unchecked.
-                    return (QZHostStatus)((int)Messaging.int_objc_msgSend(base.Handle, QZHIDBase.selStatusHandle));
+                    return (QZHostStatus)Messaging.int_objc_msgSend(base.Handle, QZHIDBase.selStatusHandle);
                 }
-                return (QZHostStatus)((int)Messaging.int_objc_msgSendSuper(base.SuperHandle, QZHIDBase.selStatusHandle));
+                return (QZHostStatus)Messaging.int_objc_msgSendSuper(base.SuperHandle, QZHIDBase.selStatusHandle);
             }
         }
         public virtual string StatusString
@@ -441,9 +441,9 @@ namespace CyveBex
             if (base.IsDirectBinding)
             {
                 // The native int is cast to QZBatteryLevel without a range check.
-                return (QZBatteryLevel)((int)Messaging.int_objc_msgSend(base.Handle, QZHIDBase.selReadLowBatteryHandle));
+                return (QZBatteryLevel)Messaging.int_objc_msgSend(base.Handle, QZHIDBase.selReadLowBatteryHandle);
             }
-            return (QZBatteryLevel)((int)Messaging.int_objc_msgSendSuper(base.SuperHandle, QZHIDBase.selReadLowBatteryHandle));
+            return (QZBatteryLevel)Messaging.int_objc_msgSendSuper(base.SuperHandle, QZHIDBase.selReadLowBatteryHandle);
         }
         [Export("scanForAvailableChannel:")]
         public virtual bool ScanForAvailableChannel(byte mask)

@@ -59,7 +59,7 @@ namespace CyveBex {
 			// This is sent to the receiver bundle, not the class. The result is cast to
 			// NSMutableArray, so a returned object of another type throws InvalidCastException,
 			// while a nil result comes back as null.
-			var __ret = (NSMutableArray) Runtime.GetNSObject (Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr (((NSObject)This).Handle, selTopLevelNibObjectsForLoadedNibNamedOwnedBy_Handle, pstr1, ownerObj.Handle));
+			var __ret = (NSMutableArray) Runtime.GetNSObject (Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr (This.Handle, selTopLevelNibObjectsForLoadedNibNamedOwnedBy_Handle, pstr1, ownerObj.Handle));
 			NSString.ReleaseNative (pstr1);
 			return __ret;
 		}
@@ -170,7 +170,7 @@ namespace CyveBex {
 			IntPtr pstr2 = NSString.CreateNative (name);
 			// This is sent to the receiver bundle. ownerObj is passed by handle and is not
 			// released here, because this method did not create it.
-			var __ret = (NSMutableArray) Runtime.GetNSObject (Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr (((NSObject)This).Handle, selTopLevelNibObjectsForLoadedFrameworkNibNamedOwnedBy_Handle, pstr1, pstr2, ownerObj.Handle));
+			var __ret = (NSMutableArray) Runtime.GetNSObject (Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr (This.Handle, selTopLevelNibObjectsForLoadedFrameworkNibNamedOwnedBy_Handle, pstr1, pstr2, ownerObj.Handle));
 			NSString.ReleaseNative (pstr1);
 			NSString.ReleaseNative (pstr2);
 			return __ret;

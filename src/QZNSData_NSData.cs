@@ -49,13 +49,13 @@ namespace CyveBex {
 			// Only the handle crosses; no native argument is allocated, so nothing needs
 			// releasing. A null This fails on the cast or the Handle access rather than with
 			// ArgumentNullException.
-			return NSString.FromHandle (Messaging.IntPtr_objc_msgSend (((NSObject)This).Handle, selEncodedBase64StringHandle));
+			return NSString.FromHandle (Messaging.IntPtr_objc_msgSend (This.Handle, selEncodedBase64StringHandle));
 		}
 		
 		[Export ("newEncodedBase64String")]
 		public static string NewEncodedBase64String (this NSData This)
 		{
-			return NSString.FromHandle (Messaging.IntPtr_objc_msgSend (((NSObject)This).Handle, selNewEncodedBase64StringHandle));
+			return NSString.FromHandle (Messaging.IntPtr_objc_msgSend (This.Handle, selNewEncodedBase64StringHandle));
 		}
 		
 		[Export ("encodedBase64StringWithNewLines:")]
@@ -63,13 +63,13 @@ namespace CyveBex {
 		{
 			// The bool is marshalled through the bool variant of objc_msgSend. Passing it through
 			// another overload would misplace the argument.
-			return NSString.FromHandle (Messaging.IntPtr_objc_msgSend_bool (((NSObject)This).Handle, selEncodedBase64StringWithNewLines_Handle, encodeWithNewLines));
+			return NSString.FromHandle (Messaging.IntPtr_objc_msgSend_bool (This.Handle, selEncodedBase64StringWithNewLines_Handle, encodeWithNewLines));
 		}
 		
 		[Export ("newEncodedBase64StringWithNewLines:")]
 		public static string NewEncodedBase64StringWithNewLines (this NSData This, bool encodeWithNewLines)
 		{
-			return NSString.FromHandle (Messaging.IntPtr_objc_msgSend_bool (((NSObject)This).Handle, selNewEncodedBase64StringWithNewLines_Handle, encodeWithNewLines));
+			return NSString.FromHandle (Messaging.IntPtr_objc_msgSend_bool (This.Handle, selNewEncodedBase64StringWithNewLines_Handle, encodeWithNewLines));
 		}
 		
 		[Export ("PNGDataWithContentsOfFile:")]
@@ -123,7 +123,7 @@ namespace CyveBex {
 		{
 			// The instance selector is sent to this data object. The reply is cast to NSImage, and
 			// nil becomes null.
-			return (NSImage) Runtime.GetNSObject (Messaging.IntPtr_objc_msgSend (((NSObject)This).Handle, selImageHandle));
+			return (NSImage) Runtime.GetNSObject (Messaging.IntPtr_objc_msgSend (This.Handle, selImageHandle));
 		}
 		#endregion
 	}

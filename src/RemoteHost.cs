@@ -180,11 +180,9 @@ namespace CyveBex
 
 			// Do this outside of our above if clause so that every time a client happens to connect, we
 			// basically correct things over in the tools in case of a temporary malfunction.			
-			string s = QZCollaborationAppBundleID;
-			// Runs even when the earlier branch returned early on the first pass? No: both early
-			// returns leave the method, so this line is reached only with a non-null proxy. The
-			// token is sent back by Stop to release client status.
-			token = QZRemoteServiceProtocol_NSObject.ConnectCollaborationClientController(remoteServiceProxy, s);
+			// Both early returns above leave the method, so this line is reached only with a
+			// non-null proxy. The token is sent back by Stop to release client status.
+			token = QZRemoteServiceProtocol_NSObject.ConnectCollaborationClientController(remoteServiceProxy, QZCollaborationAppBundleID);
 			// Keep track of the token and send it whenever we release client status.
 		}
 
@@ -638,23 +636,21 @@ namespace CyveBex
 			if (e.Value is AnnotationObject)
 			{
 				AnnotationObject annotation = e.Value as AnnotationObject;
-	     		NSDictionary rectDictionary = NSDictionary.FromObjectsAndKeys(
+	     		annotationDictionary = NSDictionary.FromObjectsAndKeys(
 					new object[] { 	annotation.GetType().Name, annotation.type, annotation.left, annotation.top, annotation.width, annotation.height, annotation.angle, annotation.flipX,
 									annotation.flipY, annotation.opacity, annotation.objectData },
 					new object[] {	"annotationClassType", "type", "left", "top", "width", "height", "angle", "flipX", "flipY", "opacity", "objectData" });
-				annotationDictionary = rectDictionary;
 			}
 	     	else if (e.Value is AnnotationRectangle)
 			{
 				AnnotationRectangle rect = e.Value as AnnotationRectangle;
-	     		NSDictionary rectDictionary = NSDictionary.FromObjectsAndKeys(
+	     		annotationDictionary = NSDictionary.FromObjectsAndKeys(
 					new object[] { 	rect.GetType().Name, rect.type, rect.originX, rect.originY, rect.left, rect.top, rect.width, rect.height, rect.fill, rect.stroke, rect.strokeWidth, rect.strokeDashArray,
 									rect.strokeLineCap, rect.strokeLineJoin, rect.strokeMiterLimit, rect.scaleX, rect.scaleY, rect.angle, rect.flipX, rect.flipY, rect.opacity, rect.shadow, rect.visible, rect.clipTo,
 									rect.backgroundColor, rect.rx, rect.ry, rect.x, rect.y },
 					new object[] {	"annotationClassType", "type", "originX", "originY", "left", "top", "width", "height", "fill", "stroke", "strokeWidth", "strokesDashArray",
 									"strokeLineCap", "strokeLIneJoin", "strokeMiterLimit", "scaleX", "scaleY", "angle", "flipX", "flipY", "opacity", "shadow", "visible", "clipTo",
 									"backgroundColor", "rx", "ry", "x", "y" });
-				annotationDictionary = rectDictionary;
 			}
 			
 			QZRemoteServiceProtocol_NSObject.AnnotationReceivedFromCollaborationClient(remoteServiceProxy, annotationDictionary);
