@@ -54,7 +54,7 @@ namespace SessionControllerWrapperNew {
 		#endregion
 
 
-		#region sbuyte_objc_msgSend
+		#region sbyte_objc_msgSend
 		/// <summary>
 		/// The sbyte return is read from the low 8 bits of the native result. Any upper bits the
 		/// callee leaves behind are dropped, so only the declared width is meaningful.
@@ -63,7 +63,7 @@ namespace SessionControllerWrapperNew {
 		public extern static sbyte SByte_objc_msgSend_UInt32(IntPtr receiver, IntPtr selector, uint arg1);
 		#endregion
 
-		#region sbuyte_objc_msgSendSuper
+		#region sbyte_objc_msgSendSuper
 		/// <summary>
 		/// The uint argument is widened to the native argument slot by the marshaler. Values above
 		/// Int32.MaxValue therefore arrive unsigned, not negative.
@@ -104,7 +104,7 @@ namespace SessionControllerWrapperNew {
 		#endregion
 
 
-		#region ushatr_objc_msgSend
+		#region ushort_objc_msgSend
 		/// <summary>
 		/// The ushort return is the unsigned reading of the same 16 bits that the short form reads
 		/// signed.
@@ -114,7 +114,7 @@ namespace SessionControllerWrapperNew {
 		#endregion
 
 
-		#region ushatr_objc_msgSendSuper
+		#region ushort_objc_msgSendSuper
 		[DllImport (LIBOBJC_DYLIB, EntryPoint="objc_msgSendSuper")]
 		public extern static ushort UInt16_objc_msgSendSuper_UInt32(IntPtr receiver, IntPtr selector, uint arg1);
 		#endregion
@@ -544,13 +544,13 @@ namespace SessionControllerWrapperNew {
 		#endregion
 
 
-		#region sbuyte_objc_msgSend
+		#region sbyte_objc_msgSend
 		[DllImport (LIBOBJC_DYLIB, EntryPoint="objc_msgSend")]
 		public extern static sbyte SByte_objc_msgSend_byte_byte(IntPtr receiver, IntPtr selector, byte arg1, byte arg2);
 		#endregion
 
 
-		#region sbuyte_objc_msgSendSuper
+		#region sbyte_objc_msgSendSuper
 		[DllImport (LIBOBJC_DYLIB, EntryPoint="objc_msgSendSuper")]
 		public extern static sbyte SByte_objc_msgSendSuper_byte_byte(IntPtr receiver, IntPtr selector, byte arg1, byte arg2);
 		#endregion
@@ -1189,7 +1189,7 @@ namespace SessionControllerWrapperNew {
 		#endregion
 
 
-		#region chatr_objc_msgSend
+		#region char_objc_msgSend
 		/// <summary>
 		/// No arguments besides the receiver and selector. Only the char conversion of the return
 		/// value applies.
@@ -1198,7 +1198,7 @@ namespace SessionControllerWrapperNew {
 		public extern static char Char_objc_msgSend(IntPtr receiver, IntPtr selector);
 		#endregion
 
-		#region chatr_objc_msgSendSuper
+		#region char_objc_msgSendSuper
 		[DllImport (LIBOBJC_DYLIB, EntryPoint="objc_msgSendSuper")]
 		public extern static char Char_objc_msgSendSuper(IntPtr receiver, IntPtr selector);
 		#endregion
@@ -1232,13 +1232,13 @@ namespace SessionControllerWrapperNew {
 		#endregion
 
 
-		#region sbuyte_objc_msgSend
+		#region sbyte_objc_msgSend
 		[DllImport (LIBOBJC_DYLIB, EntryPoint="objc_msgSend")]
 		public extern static sbyte SByte_objc_msgSend_IntPtr(IntPtr receiver, IntPtr selector, IntPtr arg1);
 		#endregion
 
 
-		#region sbuyte_objc_msgSendSuper
+		#region sbyte_objc_msgSendSuper
 		[DllImport (LIBOBJC_DYLIB, EntryPoint="objc_msgSendSuper")]
 		public extern static sbyte SByte_objc_msgSendSuper_IntPtr(IntPtr receiver, IntPtr selector, IntPtr arg1);
 		#endregion
@@ -1453,7 +1453,7 @@ namespace SessionControllerWrapperNew {
 		#endregion
 
 
-		#region void_objc_msgSend
+		#region PointF_objc_msgSend
 		/// <summary>
 		/// This form returns PointF directly in registers. It is used where the ABI returns an
 		/// 8-byte struct that way, rather than the _stret twin above.
@@ -1464,7 +1464,7 @@ namespace SessionControllerWrapperNew {
 		#endregion
 
 
-		#region void_objc_msgSendSuper
+		#region PointF_objc_msgSendSuper
 		[DllImport (LIBOBJC_DYLIB, EntryPoint="objc_msgSendSuper")]
 		public extern static PointF PointF_objc_msgSendSuper_RectangleF_PointF(IntPtr receiver, 
 				IntPtr selector, 	RectangleF arg1, PointF arg2);
@@ -1491,14 +1491,14 @@ namespace SessionControllerWrapperNew {
 		#endregion
 
 
-		#region void_objc_msgSend
+		#region PointF_objc_msgSend
 		[DllImport (LIBOBJC_DYLIB, EntryPoint="objc_msgSend")]
 		public extern static PointF PointF_objc_msgSend_RectangleF_RectangleF(IntPtr receiver, 
 				IntPtr selector, RectangleF arg1, RectangleF arg2);
 		#endregion
 
 
-		#region void_objc_msgSendSuper
+		#region PointF_objc_msgSendSuper
 		[DllImport (LIBOBJC_DYLIB, EntryPoint="objc_msgSendSuper")]
 		public extern static PointF PointF_objc_msgSendSuper_RectangleF_RectangleF(IntPtr receiver, 
 				IntPtr selector, RectangleF arg1, RectangleF arg2);
@@ -1525,14 +1525,14 @@ namespace SessionControllerWrapperNew {
 		#endregion
 
 
-		#region void_objc_msgSend
+		#region PointF_objc_msgSend
 		[DllImport (LIBOBJC_DYLIB, EntryPoint="objc_msgSend")]
 		public extern static PointF PointF_objc_msgSend_RectangleF_RectangleF_bool(IntPtr receiver, IntPtr selector, 
 				RectangleF arg1, RectangleF arg2, bool arg3);
 		#endregion
 
 
-		#region void_objc_msgSendSuper
+		#region PointF_objc_msgSendSuper
 		[DllImport (LIBOBJC_DYLIB, EntryPoint="objc_msgSendSuper")]
 		public extern static PointF PointF_objc_msgSendSuper_RectangleF_RectangleF_bool(IntPtr receiver, 
 				IntPtr selector, RectangleF arg1, RectangleF arg2, bool arg3);
@@ -1557,14 +1557,14 @@ namespace SessionControllerWrapperNew {
 		#endregion
 
 
-		#region void_objc_msgSend
+		#region PointF_objc_msgSend
 		[DllImport (LIBOBJC_DYLIB, EntryPoint="objc_msgSend")]
 		public extern static PointF PointF_objc_msgSend_PointF_RectangleF(IntPtr receiver, 
 				IntPtr selector, 	PointF arg1, 	RectangleF arg2);
 		#endregion
 
 
-		#region void_objc_msgSendSuper
+		#region PointF_objc_msgSendSuper
 		[DllImport (LIBOBJC_DYLIB, EntryPoint="objc_msgSendSuper")]
 		public extern static PointF PointF_objc_msgSendSuper_PointF_RectangleF(IntPtr receiver, 
 				IntPtr selector, 	PointF arg1, 	RectangleF arg2);
