@@ -93,9 +93,8 @@ namespace CyveBex
         [MonoMac.Foundation.Export("appendByte:toOutputLog:")]
         public static void AppendByte(this QZFTDIBase This, byte aChar, bool isOutput)
         {
-            // The byte and bool overloads come from SessionControllerWrapperNew.Messaging,
-            // apparently because the stock MonoMac Messaging class offers none for these argument
-            // types. Any change to this signature must match what that class declares.
+            // The byte and bool overloads come from SessionControllerWrapperNew.Messaging. Any
+            // change to this signature must match what that class declares.
             SessionControllerWrapperNew.Messaging.void_objc_msgSend_byte_bool(This.Handle, selAppendByteToOutputLog_Handle, aChar, isOutput);
         }
 

@@ -497,7 +497,7 @@ namespace CyveBex
             QZAnswerStatus ret;
             if (IsDirectBinding) {
                 // This uses the messaging helper from SessionControllerWrapperNew, which has the
-                // out-Int32 signature that the local Messaging class is not shown to provide.
+                // out-Int32 signature.
                 ret = (QZAnswerStatus) SessionControllerWrapperNew.Messaging.int_objc_msgSend_IntPtr_out_Int32 (this.Handle, selCheckAnswerGetPoints_Handle, nsanswerPtr, out points);
             } else {
                 ret = (QZAnswerStatus) SessionControllerWrapperNew.Messaging.int_objc_msgSendSuper_IntPtr_out_Int32 (this.SuperHandle, selCheckAnswerGetPoints_Handle, nsanswerPtr, out points);

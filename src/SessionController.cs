@@ -1170,17 +1170,17 @@ namespace CyveBex
 		}
 
 		/// <summary>
-		/// The parameter spelling is kept as it stands. controller must not be null.
+		/// controller must not be null.
 		/// </summary>
 		[Export ("sessionDidBeginSuccessfully:forController:")]
-		public virtual void SessionDidBeginSuccessfully (bool successfull, NSObject controller)
+		public virtual void SessionDidBeginSuccessfully (bool successful, NSObject controller)
 		{
 			if (controller == null)
 				throw new ArgumentNullException ("controller");
 			if (IsDirectBinding) {
-				Messaging.void_objc_msgSend_bool_IntPtr (this.Handle, selSessionDidBeginSuccessfullyForController_Handle, successfull, controller.Handle);
+				Messaging.void_objc_msgSend_bool_IntPtr (this.Handle, selSessionDidBeginSuccessfullyForController_Handle, successful, controller.Handle);
 			} else {
-				Messaging.void_objc_msgSendSuper_bool_IntPtr (this.SuperHandle, selSessionDidBeginSuccessfullyForController_Handle, successfull, controller.Handle);
+				Messaging.void_objc_msgSendSuper_bool_IntPtr (this.SuperHandle, selSessionDidBeginSuccessfullyForController_Handle, successful, controller.Handle);
 			}
 		}
 
