@@ -55,7 +55,10 @@ namespace CyveBex {
 		[Export ("newEncodedBase64String")]
 		public static string NewEncodedBase64String (this NSData This)
 		{
-			return NSString.FromHandle (Messaging.IntPtr_objc_msgSend (This.Handle, selNewEncodedBase64StringHandle));
+			IntPtr ret = Messaging.IntPtr_objc_msgSend (This.Handle, selNewEncodedBase64StringHandle);
+			string str = NSString.FromHandle (ret);
+			Messaging.void_objc_msgSend (ret, Selector.GetHandle ("release"));
+			return str;
 		}
 		
 		[Export ("encodedBase64StringWithNewLines:")]
@@ -69,7 +72,10 @@ namespace CyveBex {
 		[Export ("newEncodedBase64StringWithNewLines:")]
 		public static string NewEncodedBase64StringWithNewLines (this NSData This, bool encodeWithNewLines)
 		{
-			return NSString.FromHandle (Messaging.IntPtr_objc_msgSend_bool (This.Handle, selNewEncodedBase64StringWithNewLines_Handle, encodeWithNewLines));
+			IntPtr ret = Messaging.IntPtr_objc_msgSend_bool (This.Handle, selNewEncodedBase64StringWithNewLines_Handle, encodeWithNewLines);
+			string str = NSString.FromHandle (ret);
+			Messaging.void_objc_msgSend (ret, Selector.GetHandle ("release"));
+			return str;
 		}
 		
 		[Export ("PNGDataWithContentsOfFile:")]

@@ -328,7 +328,7 @@ namespace CyveBex
 		
 		static readonly IntPtr selImageScaledToSize_Handle = Selector.GetHandle ("imageScaledToSize:");
 		
-		// Returns a new image that is a copy of the receiver NSImage resized to the new dimensions of size - the caller is responsible for releasing the returned NSImage.
+		// Returns a new image that is a copy of the receiver NSImage resized to the new dimensions of size - the caller is responsible for releasing the returnd NSIMage.
 		[Export ("newImageScaledToSize:")]
 		public static NSImage NewImageScaledToSize (this NSImage This, SizeF size)
 		{
@@ -394,7 +394,7 @@ namespace CyveBex
 		static readonly IntPtr selImageForBase64EncodedString_Handle = Selector.GetHandle ("imageForBase64EncodedString:");
 		
 		// Return a dynamically allocated image that is an image created from an encoded string.
-		// The image must be Base64 encoded. The caller is repsonsible for releasing the returned NSImage.
+		// The image must be Base64 encoded. The caller is repsonsible for releasing the returnd NSIMage.
 		[Export ("newImageForBase64EncodedString:")]
 		public static NSImage NewImageForBase64EncodedString (this NSImage This, string base64String)
 		{
@@ -434,8 +434,8 @@ namespace CyveBex
 		[Export ("newBase64EncodedJPEGStringWithCompressionFactor:")]
 		public static String NewBase64EncodedJPEGStringWithCompressionFactor (this NSImage This, float factor)
 		{
-			// The native string is copied into a managed string here, and the managed wrapper
-			// keeps no reference to the native object.
+			// The native string is copied into a managed string here and then released, since the
+			// caller owns it.
 			IntPtr ret = Messaging.IntPtr_objc_msgSend_float (This.Handle, selNewBase64EncodedJPEGStringWithCompressionFactor_Handle, factor);
 			String str = NSString.FromHandle (ret);
 			Messaging.void_objc_msgSend (ret, Selector.GetHandle ("release"));

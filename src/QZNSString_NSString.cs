@@ -877,13 +877,16 @@ namespace CyveBex
 		}
 		
 		/// <summary>
-		/// The result is copied into a managed string. The native object is not released by this
-		/// wrapper.
+		/// The result is copied into a managed string, and the native object, which the caller
+		/// owns, is released.
 		/// </summary>
 		[Export("newFlippedBase64String")]
 		public static string NewFlippedBase64String(this NSString This)
 		{
-			return NSString.FromHandle(Messaging.IntPtr_objc_msgSend(This.Handle, selNewFlippedBase64StringHandle));
+			IntPtr ret = Messaging.IntPtr_objc_msgSend(This.Handle, selNewFlippedBase64StringHandle);
+			string str = NSString.FromHandle(ret);
+			Messaging.void_objc_msgSend(ret, Selector.GetHandle("release"));
+			return str;
 		}
 		
 		/// <summary>
