@@ -106,7 +106,7 @@ namespace CyveBex
 		static readonly IntPtr selImageWithPreservedDimensionsForImageRepFlipped_Handle = Selector.GetHandle ("imageWithPreservedDimensionsForImageRep:flipped:");
 		
 		// Return a newly allocated image that has its image bounds set to the image rep's bounds.
-		// The caller is responsible for releasing the returnd NSIMage.
+		// The caller is responsible for releasing the returned NSImage.
 		[Export ("newImageWithPreservedDimensionsForImageRep:flipped:")]
 		public static NSImage NewImageWithPreservedDimensionsForImageRep (this NSImage This, NSImageRep imageRep, Boolean flip)
 		{
@@ -328,7 +328,7 @@ namespace CyveBex
 		
 		static readonly IntPtr selImageScaledToSize_Handle = Selector.GetHandle ("imageScaledToSize:");
 		
-		// Returns a new image that is a copy of the receiver NSImage resized to the new dimensions of size - the caller is responsible for releasing the returnd NSIMage.
+		// Returns a new image that is a copy of the receiver NSImage resized to the new dimensions of size - the caller is responsible for releasing the returned NSImage.
 		[Export ("newImageScaledToSize:")]
 		public static NSImage NewImageScaledToSize (this NSImage This, SizeF size)
 		{
@@ -394,7 +394,7 @@ namespace CyveBex
 		static readonly IntPtr selImageForBase64EncodedString_Handle = Selector.GetHandle ("imageForBase64EncodedString:");
 		
 		// Return a dynamically allocated image that is an image created from an encoded string.
-		// The image must be Base64 encoded. The caller is repsonsible for releasing the returnd NSIMage.
+		// The image must be Base64 encoded. The caller is repsonsible for releasing the returned NSImage.
 		[Export ("newImageForBase64EncodedString:")]
 		public static NSImage NewImageForBase64EncodedString (this NSImage This, string base64String)
 		{
